@@ -1,0 +1,1429 @@
+#pragma warning disable 1591
+
+namespace DalroZa.Mobile {
+	
+	
+	public partial class Resource {
+		
+		public partial class Id {
+			
+			// aapt resource value: 0x7f0b003a
+			public const int ALT = 2131427386;
+			
+			// aapt resource value: 0x7f0b003b
+			public const int CTRL = 2131427387;
+			
+			// aapt resource value: 0x7f0b00c8
+			public const int CustomMatchLayout = 2131427528;
+			
+			// aapt resource value: 0x7f0b003c
+			public const int FUNCTION = 2131427388;
+			
+			// aapt resource value: 0x7f0b0156
+			public const int LeftText = 2131427670;
+			
+			// aapt resource value: 0x7f0b003d
+			public const int META = 2131427389;
+			
+			// aapt resource value: 0x7f0b0152
+			public const int MainTextGroup = 2131427666;
+			
+			// aapt resource value: 0x7f0b00c6
+			public const int MatchScoreLayout = 2131427526;
+			
+			// aapt resource value: 0x7f0b003e
+			public const int SHIFT = 2131427390;
+			
+			// aapt resource value: 0x7f0b003f
+			public const int SYM = 2131427391;
+			
+			// aapt resource value: 0x7f0b013a
+			public const int action0 = 2131427642;
+			
+			// aapt resource value: 0x7f0b0083
+			public const int action_bar = 2131427459;
+			
+			// aapt resource value: 0x7f0b0001
+			public const int action_bar_activity_content = 2131427329;
+			
+			// aapt resource value: 0x7f0b0082
+			public const int action_bar_container = 2131427458;
+			
+			// aapt resource value: 0x7f0b007e
+			public const int action_bar_root = 2131427454;
+			
+			// aapt resource value: 0x7f0b0002
+			public const int action_bar_spinner = 2131427330;
+			
+			// aapt resource value: 0x7f0b0062
+			public const int action_bar_subtitle = 2131427426;
+			
+			// aapt resource value: 0x7f0b0061
+			public const int action_bar_title = 2131427425;
+			
+			// aapt resource value: 0x7f0b0137
+			public const int action_container = 2131427639;
+			
+			// aapt resource value: 0x7f0b0084
+			public const int action_context_bar = 2131427460;
+			
+			// aapt resource value: 0x7f0b013e
+			public const int action_divider = 2131427646;
+			
+			// aapt resource value: 0x7f0b0138
+			public const int action_image = 2131427640;
+			
+			// aapt resource value: 0x7f0b0003
+			public const int action_menu_divider = 2131427331;
+			
+			// aapt resource value: 0x7f0b0004
+			public const int action_menu_presenter = 2131427332;
+			
+			// aapt resource value: 0x7f0b0080
+			public const int action_mode_bar = 2131427456;
+			
+			// aapt resource value: 0x7f0b007f
+			public const int action_mode_bar_stub = 2131427455;
+			
+			// aapt resource value: 0x7f0b0063
+			public const int action_mode_close_button = 2131427427;
+			
+			// aapt resource value: 0x7f0b0139
+			public const int action_text = 2131427641;
+			
+			// aapt resource value: 0x7f0b0147
+			public const int actions = 2131427655;
+			
+			// aapt resource value: 0x7f0b0064
+			public const int activity_chooser_view_content = 2131427428;
+			
+			// aapt resource value: 0x7f0b0154
+			public const int activity_main_swipe_refresh_layout = 2131427668;
+			
+			// aapt resource value: 0x7f0b002f
+			public const int add = 2131427375;
+			
+			// aapt resource value: 0x7f0b001d
+			public const int adjust_height = 2131427357;
+			
+			// aapt resource value: 0x7f0b001e
+			public const int adjust_width = 2131427358;
+			
+			// aapt resource value: 0x7f0b0077
+			public const int alertTitle = 2131427447;
+			
+			// aapt resource value: 0x7f0b0059
+			public const int all = 2131427417;
+			
+			// aapt resource value: 0x7f0b0040
+			public const int always = 2131427392;
+			
+			// aapt resource value: 0x7f0b005d
+			public const int async = 2131427421;
+			
+			// aapt resource value: 0x7f0b0023
+			public const int auto = 2131427363;
+			
+			// aapt resource value: 0x7f0b0037
+			public const int beginning = 2131427383;
+			
+			// aapt resource value: 0x7f0b005e
+			public const int blocking = 2131427422;
+			
+			// aapt resource value: 0x7f0b0045
+			public const int bottom = 2131427397;
+			
+			// aapt resource value: 0x7f0b00a1
+			public const int btDevice = 2131427489;
+			
+			// aapt resource value: 0x7f0b00bb
+			public const int btDiagram1 = 2131427515;
+			
+			// aapt resource value: 0x7f0b00bc
+			public const int btDiagram2 = 2131427516;
+			
+			// aapt resource value: 0x7f0b00a3
+			public const int btDoorLock = 2131427491;
+			
+			// aapt resource value: 0x7f0b00fa
+			public const int btFSafe = 2131427578;
+			
+			// aapt resource value: 0x7f0b00fb
+			public const int btFSecure = 2131427579;
+			
+			// aapt resource value: 0x7f0b00a2
+			public const int btInputs = 2131427490;
+			
+			// aapt resource value: 0x7f0b00f6
+			public const int btnAssistant = 2131427574;
+			
+			// aapt resource value: 0x7f0b00f5
+			public const int btnConnect = 2131427573;
+			
+			// aapt resource value: 0x7f0b0127
+			public const int btnDHCP = 2131427623;
+			
+			// aapt resource value: 0x7f0b00d3
+			public const int btnPairController = 2131427539;
+			
+			// aapt resource value: 0x7f0b00cb
+			public const int btnRelay1 = 2131427531;
+			
+			// aapt resource value: 0x7f0b00cd
+			public const int btnRelay2 = 2131427533;
+			
+			// aapt resource value: 0x7f0b00cf
+			public const int btnRelay3 = 2131427535;
+			
+			// aapt resource value: 0x7f0b0150
+			public const int btnScan = 2131427664;
+			
+			// aapt resource value: 0x7f0b0132
+			public const int btnUseDHCP = 2131427634;
+			
+			// aapt resource value: 0x7f0b0131
+			public const int btnUseWifi = 2131427633;
+			
+			// aapt resource value: 0x7f0b006a
+			public const int buttonPanel = 2131427434;
+			
+			// aapt resource value: 0x7f0b00e6
+			public const int button_add_response = 2131427558;
+			
+			// aapt resource value: 0x7f0b00e1
+			public const int button_attachment = 2131427553;
+			
+			// aapt resource value: 0x7f0b00eb
+			public const int button_login = 2131427563;
+			
+			// aapt resource value: 0x7f0b00e7
+			public const int button_refresh = 2131427559;
+			
+			// aapt resource value: 0x7f0b00e2
+			public const int button_send = 2131427554;
+			
+			// aapt resource value: 0x7f0b00ef
+			public const int button_update = 2131427567;
+			
+			// aapt resource value: 0x7f0b013b
+			public const int cancel_action = 2131427643;
+			
+			// aapt resource value: 0x7f0b00c5
+			public const int cbContactType = 2131427525;
+			
+			// aapt resource value: 0x7f0b00c4
+			public const int cbExitButtonPosition = 2131427524;
+			
+			// aapt resource value: 0x7f0b00c7
+			public const int cbMatchingScore = 2131427527;
+			
+			// aapt resource value: 0x7f0b00c3
+			public const int cbRelayStatus = 2131427523;
+			
+			// aapt resource value: 0x7f0b00c2
+			public const int cbWiegand = 2131427522;
+			
+			// aapt resource value: 0x7f0b004c
+			public const int center = 2131427404;
+			
+			// aapt resource value: 0x7f0b004d
+			public const int center_horizontal = 2131427405;
+			
+			// aapt resource value: 0x7f0b004e
+			public const int center_vertical = 2131427406;
+			
+			// aapt resource value: 0x7f0b0134
+			public const int chbShowWifiKey = 2131427636;
+			
+			// aapt resource value: 0x7f0b007a
+			public const int checkbox = 2131427450;
+			
+			// aapt resource value: 0x7f0b0143
+			public const int chronometer = 2131427651;
+			
+			// aapt resource value: 0x7f0b0055
+			public const int clip_horizontal = 2131427413;
+			
+			// aapt resource value: 0x7f0b0056
+			public const int clip_vertical = 2131427414;
+			
+			// aapt resource value: 0x7f0b0041
+			public const int collapseActionView = 2131427393;
+			
+			// aapt resource value: 0x7f0b00ae
+			public const int container = 2131427502;
+			
+			// aapt resource value: 0x7f0b00be
+			public const int container0 = 2131427518;
+			
+			// aapt resource value: 0x7f0b0158
+			public const int contentFrame = 2131427672;
+			
+			// aapt resource value: 0x7f0b006d
+			public const int contentPanel = 2131427437;
+			
+			// aapt resource value: 0x7f0b00af
+			public const int coordinator = 2131427503;
+			
+			// aapt resource value: 0x7f0b0074
+			public const int custom = 2131427444;
+			
+			// aapt resource value: 0x7f0b0073
+			public const int customPanel = 2131427443;
+			
+			// aapt resource value: 0x7f0b0024
+			public const int dark = 2131427364;
+			
+			// aapt resource value: 0x7f0b0081
+			public const int decor_content_parent = 2131427457;
+			
+			// aapt resource value: 0x7f0b0067
+			public const int default_activity_button = 2131427431;
+			
+			// aapt resource value: 0x7f0b00b1
+			public const int design_bottom_sheet = 2131427505;
+			
+			// aapt resource value: 0x7f0b00b8
+			public const int design_menu_item_action_area = 2131427512;
+			
+			// aapt resource value: 0x7f0b00b7
+			public const int design_menu_item_action_area_stub = 2131427511;
+			
+			// aapt resource value: 0x7f0b00b6
+			public const int design_menu_item_text = 2131427510;
+			
+			// aapt resource value: 0x7f0b00b5
+			public const int design_navigation_view = 2131427509;
+			
+			// aapt resource value: 0x7f0b0029
+			public const int disableHome = 2131427369;
+			
+			// aapt resource value: 0x7f0b0085
+			public const int edit_query = 2131427461;
+			
+			// aapt resource value: 0x7f0b0038
+			public const int end = 2131427384;
+			
+			// aapt resource value: 0x7f0b0149
+			public const int end_padder = 2131427657;
+			
+			// aapt resource value: 0x7f0b0047
+			public const int enterAlways = 2131427399;
+			
+			// aapt resource value: 0x7f0b0048
+			public const int enterAlwaysCollapsed = 2131427400;
+			
+			// aapt resource value: 0x7f0b0097
+			public const int etAppVersion = 2131427479;
+			
+			// aapt resource value: 0x7f0b00c9
+			public const int etCustomValue = 2131427529;
+			
+			// aapt resource value: 0x7f0b0098
+			public const int etDeviceModel = 2131427480;
+			
+			// aapt resource value: 0x7f0b0096
+			public const int etEthernetMac = 2131427478;
+			
+			// aapt resource value: 0x7f0b012e
+			public const int etHostIP = 2131427630;
+			
+			// aapt resource value: 0x7f0b012f
+			public const int etHostPort = 2131427631;
+			
+			// aapt resource value: 0x7f0b0094
+			public const int etSerialNumber = 2131427476;
+			
+			// aapt resource value: 0x7f0b0095
+			public const int etWifiMac = 2131427477;
+			
+			// aapt resource value: 0x7f0b0049
+			public const int exitUntilCollapsed = 2131427401;
+			
+			// aapt resource value: 0x7f0b0065
+			public const int expand_activities_button = 2131427429;
+			
+			// aapt resource value: 0x7f0b0079
+			public const int expanded_menu = 2131427449;
+			
+			// aapt resource value: 0x7f0b0057
+			public const int fill = 2131427415;
+			
+			// aapt resource value: 0x7f0b0058
+			public const int fill_horizontal = 2131427416;
+			
+			// aapt resource value: 0x7f0b004f
+			public const int fill_vertical = 2131427407;
+			
+			// aapt resource value: 0x7f0b00d6
+			public const int fingers_listview = 2131427542;
+			
+			// aapt resource value: 0x7f0b005b
+			public const int @fixed = 2131427419;
+			
+			// aapt resource value: 0x7f0b005f
+			public const int forever = 2131427423;
+			
+			// aapt resource value: 0x7f0b000a
+			public const int ghost_view = 2131427338;
+			
+			// aapt resource value: 0x7f0b0005
+			public const int home = 2131427333;
+			
+			// aapt resource value: 0x7f0b002a
+			public const int homeAsUp = 2131427370;
+			
+			// aapt resource value: 0x7f0b00d4
+			public const int ibSave = 2131427540;
+			
+			// aapt resource value: 0x7f0b0069
+			public const int icon = 2131427433;
+			
+			// aapt resource value: 0x7f0b0148
+			public const int icon_group = 2131427656;
+			
+			// aapt resource value: 0x7f0b0020
+			public const int icon_only = 2131427360;
+			
+			// aapt resource value: 0x7f0b0042
+			public const int ifRoom = 2131427394;
+			
+			// aapt resource value: 0x7f0b0066
+			public const int image = 2131427430;
+			
+			// aapt resource value: 0x7f0b00d7
+			public const int imageView1 = 2131427543;
+			
+			// aapt resource value: 0x7f0b0144
+			public const int info = 2131427652;
+			
+			// aapt resource value: 0x7f0b00dd
+			public const int input_email = 2131427549;
+			
+			// aapt resource value: 0x7f0b00df
+			public const int input_message = 2131427551;
+			
+			// aapt resource value: 0x7f0b00dc
+			public const int input_name = 2131427548;
+			
+			// aapt resource value: 0x7f0b00ea
+			public const int input_password = 2131427562;
+			
+			// aapt resource value: 0x7f0b00de
+			public const int input_subject = 2131427550;
+			
+			// aapt resource value: 0x7f0b0060
+			public const int italic = 2131427424;
+			
+			// aapt resource value: 0x7f0b0000
+			public const int item_touch_helper_previous_elevation = 2131427328;
+			
+			// aapt resource value: 0x7f0b00a5
+			public const int ivController = 2131427493;
+			
+			// aapt resource value: 0x7f0b00bd
+			public const int ivDetails = 2131427517;
+			
+			// aapt resource value: 0x7f0b00fc
+			public const int ivXenioImage = 2131427580;
+			
+			// aapt resource value: 0x7f0b0093
+			public const int ivXenioImage1 = 2131427475;
+			
+			// aapt resource value: 0x7f0b00f1
+			public const int label_author = 2131427569;
+			
+			// aapt resource value: 0x7f0b00f2
+			public const int label_date = 2131427570;
+			
+			// aapt resource value: 0x7f0b00e4
+			public const int label_last_updated = 2131427556;
+			
+			// aapt resource value: 0x7f0b00d9
+			public const int label_message = 2131427545;
+			
+			// aapt resource value: 0x7f0b00f3
+			public const int label_text = 2131427571;
+			
+			// aapt resource value: 0x7f0b00ed
+			public const int label_title = 2131427565;
+			
+			// aapt resource value: 0x7f0b00ee
+			public const int label_version = 2131427566;
+			
+			// aapt resource value: 0x7f0b00ad
+			public const int largeLabel = 2131427501;
+			
+			// aapt resource value: 0x7f0b00d2
+			public const int lblCurrentDeviceTime = 2131427538;
+			
+			// aapt resource value: 0x7f0b00d1
+			public const int lblCurrentTime = 2131427537;
+			
+			// aapt resource value: 0x7f0b012a
+			public const int lblGateway = 2131427626;
+			
+			// aapt resource value: 0x7f0b00bf
+			public const int lblLockReleaseType = 2131427519;
+			
+			// aapt resource value: 0x7f0b012c
+			public const int lblMask = 2131427628;
+			
+			// aapt resource value: 0x7f0b0050
+			public const int left = 2131427408;
+			
+			// aapt resource value: 0x7f0b0025
+			public const int light = 2131427365;
+			
+			// aapt resource value: 0x7f0b0017
+			public const int line1 = 2131427351;
+			
+			// aapt resource value: 0x7f0b0018
+			public const int line3 = 2131427352;
+			
+			// aapt resource value: 0x7f0b0151
+			public const int linearLayout1 = 2131427665;
+			
+			// aapt resource value: 0x7f0b0026
+			public const int listMode = 2131427366;
+			
+			// aapt resource value: 0x7f0b0155
+			public const int listViewWifi = 2131427669;
+			
+			// aapt resource value: 0x7f0b00f4
+			public const int list_attachments = 2131427572;
+			
+			// aapt resource value: 0x7f0b00e8
+			public const int list_feedback_messages = 2131427560;
+			
+			// aapt resource value: 0x7f0b0068
+			public const int list_item = 2131427432;
+			
+			// aapt resource value: 0x7f0b00a6
+			public const int lyDescription = 2131427494;
+			
+			// aapt resource value: 0x7f0b00ca
+			public const int lyRelay1 = 2131427530;
+			
+			// aapt resource value: 0x7f0b00cc
+			public const int lyRelay2 = 2131427532;
+			
+			// aapt resource value: 0x7f0b00ce
+			public const int lyRelay3 = 2131427534;
+			
+			// aapt resource value: 0x7f0b014d
+			public const int lyac200 = 2131427661;
+			
+			// aapt resource value: 0x7f0b014c
+			public const int lyac50 = 2131427660;
+			
+			// aapt resource value: 0x7f0b014e
+			public const int lyac500 = 2131427662;
+			
+			// aapt resource value: 0x7f0b014f
+			public const int lyac700 = 2131427663;
+			
+			// aapt resource value: 0x7f0b015a
+			public const int masked = 2131427674;
+			
+			// aapt resource value: 0x7f0b013d
+			public const int media_actions = 2131427645;
+			
+			// aapt resource value: 0x7f0b0153
+			public const int message = 2131427667;
+			
+			// aapt resource value: 0x7f0b0039
+			public const int middle = 2131427385;
+			
+			// aapt resource value: 0x7f0b005a
+			public const int mini = 2131427418;
+			
+			// aapt resource value: 0x7f0b0115
+			public const int mr_art = 2131427605;
+			
+			// aapt resource value: 0x7f0b010a
+			public const int mr_chooser_list = 2131427594;
+			
+			// aapt resource value: 0x7f0b010d
+			public const int mr_chooser_route_desc = 2131427597;
+			
+			// aapt resource value: 0x7f0b010b
+			public const int mr_chooser_route_icon = 2131427595;
+			
+			// aapt resource value: 0x7f0b010c
+			public const int mr_chooser_route_name = 2131427596;
+			
+			// aapt resource value: 0x7f0b0109
+			public const int mr_chooser_title = 2131427593;
+			
+			// aapt resource value: 0x7f0b0112
+			public const int mr_close = 2131427602;
+			
+			// aapt resource value: 0x7f0b0118
+			public const int mr_control_divider = 2131427608;
+			
+			// aapt resource value: 0x7f0b011e
+			public const int mr_control_playback_ctrl = 2131427614;
+			
+			// aapt resource value: 0x7f0b0121
+			public const int mr_control_subtitle = 2131427617;
+			
+			// aapt resource value: 0x7f0b0120
+			public const int mr_control_title = 2131427616;
+			
+			// aapt resource value: 0x7f0b011f
+			public const int mr_control_title_container = 2131427615;
+			
+			// aapt resource value: 0x7f0b0113
+			public const int mr_custom_control = 2131427603;
+			
+			// aapt resource value: 0x7f0b0114
+			public const int mr_default_control = 2131427604;
+			
+			// aapt resource value: 0x7f0b010f
+			public const int mr_dialog_area = 2131427599;
+			
+			// aapt resource value: 0x7f0b010e
+			public const int mr_expandable_area = 2131427598;
+			
+			// aapt resource value: 0x7f0b0122
+			public const int mr_group_expand_collapse = 2131427618;
+			
+			// aapt resource value: 0x7f0b0116
+			public const int mr_media_main_control = 2131427606;
+			
+			// aapt resource value: 0x7f0b0111
+			public const int mr_name = 2131427601;
+			
+			// aapt resource value: 0x7f0b0117
+			public const int mr_playback_control = 2131427607;
+			
+			// aapt resource value: 0x7f0b0110
+			public const int mr_title_bar = 2131427600;
+			
+			// aapt resource value: 0x7f0b0119
+			public const int mr_volume_control = 2131427609;
+			
+			// aapt resource value: 0x7f0b011a
+			public const int mr_volume_group_list = 2131427610;
+			
+			// aapt resource value: 0x7f0b011c
+			public const int mr_volume_item_icon = 2131427612;
+			
+			// aapt resource value: 0x7f0b011d
+			public const int mr_volume_slider = 2131427613;
+			
+			// aapt resource value: 0x7f0b0030
+			public const int multiply = 2131427376;
+			
+			// aapt resource value: 0x7f0b00b4
+			public const int navigation_header_container = 2131427508;
+			
+			// aapt resource value: 0x7f0b0043
+			public const int never = 2131427395;
+			
+			// aapt resource value: 0x7f0b001f
+			public const int none = 2131427359;
+			
+			// aapt resource value: 0x7f0b0027
+			public const int normal = 2131427367;
+			
+			// aapt resource value: 0x7f0b0146
+			public const int notification_background = 2131427654;
+			
+			// aapt resource value: 0x7f0b0140
+			public const int notification_main_column = 2131427648;
+			
+			// aapt resource value: 0x7f0b013f
+			public const int notification_main_column_container = 2131427647;
+			
+			// aapt resource value: 0x7f0b0053
+			public const int parallax = 2131427411;
+			
+			// aapt resource value: 0x7f0b006c
+			public const int parentPanel = 2131427436;
+			
+			// aapt resource value: 0x7f0b000b
+			public const int parent_matrix = 2131427339;
+			
+			// aapt resource value: 0x7f0b0054
+			public const int pin = 2131427412;
+			
+			// aapt resource value: 0x7f0b00a0
+			public const int pnlController = 2131427488;
+			
+			// aapt resource value: 0x7f0b0108
+			public const int pnlDeviceInfo = 2131427592;
+			
+			// aapt resource value: 0x7f0b014a
+			public const int pnlDirectPower = 2131427658;
+			
+			// aapt resource value: 0x7f0b009c
+			public const int pnlDoorContact = 2131427484;
+			
+			// aapt resource value: 0x7f0b0123
+			public const int pnlEthernet = 2131427619;
+			
+			// aapt resource value: 0x7f0b009d
+			public const int pnlExitButton = 2131427485;
+			
+			// aapt resource value: 0x7f0b0129
+			public const int pnlGateway = 2131427625;
+			
+			// aapt resource value: 0x7f0b0125
+			public const int pnlHostPC = 2131427621;
+			
+			// aapt resource value: 0x7f0b00f7
+			public const int pnlLoading = 2131427575;
+			
+			// aapt resource value: 0x7f0b00f8
+			public const int pnlLoadingInner = 2131427576;
+			
+			// aapt resource value: 0x7f0b009b
+			public const int pnlLock = 2131427483;
+			
+			// aapt resource value: 0x7f0b014b
+			public const int pnlPoE = 2131427659;
+			
+			// aapt resource value: 0x7f0b009f
+			public const int pnlPower = 2131427487;
+			
+			// aapt resource value: 0x7f0b00d0
+			public const int pnlTimeSetting = 2131427536;
+			
+			// aapt resource value: 0x7f0b0107
+			public const int pnlUsers = 2131427591;
+			
+			// aapt resource value: 0x7f0b0099
+			public const int pnlWBox = 2131427481;
+			
+			// aapt resource value: 0x7f0b009e
+			public const int pnlWiegand = 2131427486;
+			
+			// aapt resource value: 0x7f0b009a
+			public const int pnlWiringDiag = 2131427482;
+			
+			// aapt resource value: 0x7f0b0105
+			public const int pnlnetwork = 2131427589;
+			
+			// aapt resource value: 0x7f0b0106
+			public const int pnlsettings = 2131427590;
+			
+			// aapt resource value: 0x7f0b0124
+			public const int pnlwifi = 2131427620;
+			
+			// aapt resource value: 0x7f0b00f9
+			public const int progressBar1 = 2131427577;
+			
+			// aapt resource value: 0x7f0b0006
+			public const int progress_circular = 2131427334;
+			
+			// aapt resource value: 0x7f0b0007
+			public const int progress_horizontal = 2131427335;
+			
+			// aapt resource value: 0x7f0b007c
+			public const int radio = 2131427452;
+			
+			// aapt resource value: 0x7f0b0051
+			public const int right = 2131427409;
+			
+			// aapt resource value: 0x7f0b0157
+			public const int rightImage = 2131427671;
+			
+			// aapt resource value: 0x7f0b0145
+			public const int right_icon = 2131427653;
+			
+			// aapt resource value: 0x7f0b0141
+			public const int right_side = 2131427649;
+			
+			// aapt resource value: 0x7f0b00a4
+			public const int rlIOController = 2131427492;
+			
+			// aapt resource value: 0x7f0b000c
+			public const int save_image_matrix = 2131427340;
+			
+			// aapt resource value: 0x7f0b000d
+			public const int save_non_transition_alpha = 2131427341;
+			
+			// aapt resource value: 0x7f0b000e
+			public const int save_scale_type = 2131427342;
+			
+			// aapt resource value: 0x7f0b0031
+			public const int screen = 2131427377;
+			
+			// aapt resource value: 0x7f0b004a
+			public const int scroll = 2131427402;
+			
+			// aapt resource value: 0x7f0b0072
+			public const int scrollIndicatorDown = 2131427442;
+			
+			// aapt resource value: 0x7f0b006e
+			public const int scrollIndicatorUp = 2131427438;
+			
+			// aapt resource value: 0x7f0b006f
+			public const int scrollView = 2131427439;
+			
+			// aapt resource value: 0x7f0b005c
+			public const int scrollable = 2131427420;
+			
+			// aapt resource value: 0x7f0b0087
+			public const int search_badge = 2131427463;
+			
+			// aapt resource value: 0x7f0b0086
+			public const int search_bar = 2131427462;
+			
+			// aapt resource value: 0x7f0b0088
+			public const int search_button = 2131427464;
+			
+			// aapt resource value: 0x7f0b008d
+			public const int search_close_btn = 2131427469;
+			
+			// aapt resource value: 0x7f0b0089
+			public const int search_edit_frame = 2131427465;
+			
+			// aapt resource value: 0x7f0b008f
+			public const int search_go_btn = 2131427471;
+			
+			// aapt resource value: 0x7f0b008a
+			public const int search_mag_icon = 2131427466;
+			
+			// aapt resource value: 0x7f0b008b
+			public const int search_plate = 2131427467;
+			
+			// aapt resource value: 0x7f0b008c
+			public const int search_src_text = 2131427468;
+			
+			// aapt resource value: 0x7f0b0090
+			public const int search_voice_btn = 2131427472;
+			
+			// aapt resource value: 0x7f0b0091
+			public const int select_dialog_listview = 2131427473;
+			
+			// aapt resource value: 0x7f0b007b
+			public const int shortcut = 2131427451;
+			
+			// aapt resource value: 0x7f0b002b
+			public const int showCustom = 2131427371;
+			
+			// aapt resource value: 0x7f0b002c
+			public const int showHome = 2131427372;
+			
+			// aapt resource value: 0x7f0b002d
+			public const int showTitle = 2131427373;
+			
+			// aapt resource value: 0x7f0b00ac
+			public const int smallLabel = 2131427500;
+			
+			// aapt resource value: 0x7f0b00b3
+			public const int snackbar_action = 2131427507;
+			
+			// aapt resource value: 0x7f0b00b2
+			public const int snackbar_text = 2131427506;
+			
+			// aapt resource value: 0x7f0b004b
+			public const int snap = 2131427403;
+			
+			// aapt resource value: 0x7f0b006b
+			public const int spacer = 2131427435;
+			
+			// aapt resource value: 0x7f0b0008
+			public const int split_action_bar = 2131427336;
+			
+			// aapt resource value: 0x7f0b0032
+			public const int src_atop = 2131427378;
+			
+			// aapt resource value: 0x7f0b0033
+			public const int src_in = 2131427379;
+			
+			// aapt resource value: 0x7f0b0034
+			public const int src_over = 2131427380;
+			
+			// aapt resource value: 0x7f0b0021
+			public const int standard = 2131427361;
+			
+			// aapt resource value: 0x7f0b0052
+			public const int start = 2131427410;
+			
+			// aapt resource value: 0x7f0b013c
+			public const int status_bar_latest_event_content = 2131427644;
+			
+			// aapt resource value: 0x7f0b007d
+			public const int submenuarrow = 2131427453;
+			
+			// aapt resource value: 0x7f0b008e
+			public const int submit_area = 2131427470;
+			
+			// aapt resource value: 0x7f0b0028
+			public const int tabMode = 2131427368;
+			
+			// aapt resource value: 0x7f0b0019
+			public const int tag_transition_group = 2131427353;
+			
+			// aapt resource value: 0x7f0b00c1
+			public const int tbDoorTimeout = 2131427521;
+			
+			// aapt resource value: 0x7f0b012b
+			public const int tbGateway = 2131427627;
+			
+			// aapt resource value: 0x7f0b0135
+			public const int tbGatewayWifi = 2131427637;
+			
+			// aapt resource value: 0x7f0b0128
+			public const int tbIP = 2131427624;
+			
+			// aapt resource value: 0x7f0b012d
+			public const int tbMask = 2131427629;
+			
+			// aapt resource value: 0x7f0b0136
+			public const int tbMaskWifi = 2131427638;
+			
+			// aapt resource value: 0x7f0b00c0
+			public const int tbReleaseTime = 2131427520;
+			
+			// aapt resource value: 0x7f0b0133
+			public const int tbWifiKey = 2131427635;
+			
+			// aapt resource value: 0x7f0b001a
+			public const int text = 2131427354;
+			
+			// aapt resource value: 0x7f0b001b
+			public const int text2 = 2131427355;
+			
+			// aapt resource value: 0x7f0b0071
+			public const int textSpacerNoButtons = 2131427441;
+			
+			// aapt resource value: 0x7f0b0070
+			public const int textSpacerNoTitle = 2131427440;
+			
+			// aapt resource value: 0x7f0b00d5
+			public const int textUserName = 2131427541;
+			
+			// aapt resource value: 0x7f0b00d8
+			public const int textView1 = 2131427544;
+			
+			// aapt resource value: 0x7f0b00e9
+			public const int text_headline = 2131427561;
+			
+			// aapt resource value: 0x7f0b00b9
+			public const int text_input_password_toggle = 2131427513;
+			
+			// aapt resource value: 0x7f0b0014
+			public const int textinput_counter = 2131427348;
+			
+			// aapt resource value: 0x7f0b0015
+			public const int textinput_error = 2131427349;
+			
+			// aapt resource value: 0x7f0b0142
+			public const int time = 2131427650;
+			
+			// aapt resource value: 0x7f0b001c
+			public const int title = 2131427356;
+			
+			// aapt resource value: 0x7f0b0078
+			public const int titleDividerNoCustom = 2131427448;
+			
+			// aapt resource value: 0x7f0b0076
+			public const int title_template = 2131427446;
+			
+			// aapt resource value: 0x7f0b0046
+			public const int top = 2131427398;
+			
+			// aapt resource value: 0x7f0b0075
+			public const int topPanel = 2131427445;
+			
+			// aapt resource value: 0x7f0b00b0
+			public const int touch_outside = 2131427504;
+			
+			// aapt resource value: 0x7f0b000f
+			public const int transition_current_scene = 2131427343;
+			
+			// aapt resource value: 0x7f0b0010
+			public const int transition_layout_save = 2131427344;
+			
+			// aapt resource value: 0x7f0b0011
+			public const int transition_position = 2131427345;
+			
+			// aapt resource value: 0x7f0b0012
+			public const int transition_scene_layoutid_cache = 2131427346;
+			
+			// aapt resource value: 0x7f0b0013
+			public const int transition_transform = 2131427347;
+			
+			// aapt resource value: 0x7f0b00a7
+			public const int tvClose = 2131427495;
+			
+			// aapt resource value: 0x7f0b00a9
+			public const int tvDescription = 2131427497;
+			
+			// aapt resource value: 0x7f0b00ab
+			public const int tvDescription2 = 2131427499;
+			
+			// aapt resource value: 0x7f0b00a8
+			public const int tvDescriptionTitle = 2131427496;
+			
+			// aapt resource value: 0x7f0b00aa
+			public const int tvDescriptionTitle2 = 2131427498;
+			
+			// aapt resource value: 0x7f0b00fe
+			public const int tvFirmware = 2131427582;
+			
+			// aapt resource value: 0x7f0b0102
+			public const int tvFirmwareEdit = 2131427586;
+			
+			// aapt resource value: 0x7f0b00fd
+			public const int tvModel = 2131427581;
+			
+			// aapt resource value: 0x7f0b0101
+			public const int tvModelEdit = 2131427585;
+			
+			// aapt resource value: 0x7f0b0100
+			public const int tvNetwork = 2131427584;
+			
+			// aapt resource value: 0x7f0b0104
+			public const int tvNetworkEdit = 2131427588;
+			
+			// aapt resource value: 0x7f0b0130
+			public const int tvSSID = 2131427632;
+			
+			// aapt resource value: 0x7f0b00ff
+			public const int tvServerConn = 2131427583;
+			
+			// aapt resource value: 0x7f0b0103
+			public const int tvServerConnEdit = 2131427587;
+			
+			// aapt resource value: 0x7f0b00ba
+			public const int tvTitle = 2131427514;
+			
+			// aapt resource value: 0x7f0b0126
+			public const int tvUseDHCP = 2131427622;
+			
+			// aapt resource value: 0x7f0b0092
+			public const int tvXenio = 2131427474;
+			
+			// aapt resource value: 0x7f0b0035
+			public const int uniform = 2131427381;
+			
+			// aapt resource value: 0x7f0b0009
+			public const int up = 2131427337;
+			
+			// aapt resource value: 0x7f0b002e
+			public const int useLogo = 2131427374;
+			
+			// aapt resource value: 0x7f0b00ec
+			public const int view_header = 2131427564;
+			
+			// aapt resource value: 0x7f0b0016
+			public const int view_offset_helper = 2131427350;
+			
+			// aapt resource value: 0x7f0b0159
+			public const int visible = 2131427673;
+			
+			// aapt resource value: 0x7f0b011b
+			public const int volume_item_container = 2131427611;
+			
+			// aapt resource value: 0x7f0b00f0
+			public const int web_update_details = 2131427568;
+			
+			// aapt resource value: 0x7f0b0022
+			public const int wide = 2131427362;
+			
+			// aapt resource value: 0x7f0b0044
+			public const int withText = 2131427396;
+			
+			// aapt resource value: 0x7f0b0036
+			public const int wrap_content = 2131427382;
+			
+			// aapt resource value: 0x7f0b00e0
+			public const int wrapper_attachments = 2131427552;
+			
+			// aapt resource value: 0x7f0b00db
+			public const int wrapper_feedback = 2131427547;
+			
+			// aapt resource value: 0x7f0b00da
+			public const int wrapper_feedback_scroll = 2131427546;
+			
+			// aapt resource value: 0x7f0b00e3
+			public const int wrapper_messages = 2131427555;
+			
+			// aapt resource value: 0x7f0b00e5
+			public const int wrapper_messages_buttons = 2131427557;
+			
+			static Id() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Id() {
+			}
+		}
+		
+		public partial class Integer {
+			
+			// aapt resource value: 0x7f080004
+			public const int abc_config_activityDefaultDur = 2131230724;
+			
+			// aapt resource value: 0x7f080005
+			public const int abc_config_activityShortDur = 2131230725;
+			
+			// aapt resource value: 0x7f080009
+			public const int app_bar_elevation_anim_duration = 2131230729;
+			
+			// aapt resource value: 0x7f08000a
+			public const int bottom_sheet_slide_duration = 2131230730;
+			
+			// aapt resource value: 0x7f080006
+			public const int cancel_button_image_alpha = 2131230726;
+			
+			// aapt resource value: 0x7f080007
+			public const int config_tooltipAnimTime = 2131230727;
+			
+			// aapt resource value: 0x7f080008
+			public const int design_snackbar_text_max_lines = 2131230728;
+			
+			// aapt resource value: 0x7f080000
+			public const int google_play_services_version = 2131230720;
+			
+			// aapt resource value: 0x7f08000b
+			public const int hide_password_duration = 2131230731;
+			
+			// aapt resource value: 0x7f080001
+			public const int mr_controller_volume_group_list_animation_duration_ms = 2131230721;
+			
+			// aapt resource value: 0x7f080002
+			public const int mr_controller_volume_group_list_fade_in_duration_ms = 2131230722;
+			
+			// aapt resource value: 0x7f080003
+			public const int mr_controller_volume_group_list_fade_out_duration_ms = 2131230723;
+			
+			// aapt resource value: 0x7f08000c
+			public const int show_password_duration = 2131230732;
+			
+			// aapt resource value: 0x7f08000d
+			public const int status_bar_notification_info_maxnum = 2131230733;
+			
+			static Integer() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Integer() {
+			}
+		}
+		
+		public partial class Interpolator {
+			
+			// aapt resource value: 0x7f060000
+			public const int mr_fast_out_slow_in = 2131099648;
+			
+			// aapt resource value: 0x7f060001
+			public const int mr_linear_out_slow_in = 2131099649;
+			
+			static Interpolator() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Interpolator() {
+			}
+		}
+		
+		public partial class Layout {
+			
+			// aapt resource value: 0x7f030000
+			public const int abc_action_bar_title_item = 2130903040;
+			
+			// aapt resource value: 0x7f030001
+			public const int abc_action_bar_up_container = 2130903041;
+			
+			// aapt resource value: 0x7f030002
+			public const int abc_action_menu_item_layout = 2130903042;
+			
+			// aapt resource value: 0x7f030003
+			public const int abc_action_menu_layout = 2130903043;
+			
+			// aapt resource value: 0x7f030004
+			public const int abc_action_mode_bar = 2130903044;
+			
+			// aapt resource value: 0x7f030005
+			public const int abc_action_mode_close_item_material = 2130903045;
+			
+			// aapt resource value: 0x7f030006
+			public const int abc_activity_chooser_view = 2130903046;
+			
+			// aapt resource value: 0x7f030007
+			public const int abc_activity_chooser_view_list_item = 2130903047;
+			
+			// aapt resource value: 0x7f030008
+			public const int abc_alert_dialog_button_bar_material = 2130903048;
+			
+			// aapt resource value: 0x7f030009
+			public const int abc_alert_dialog_material = 2130903049;
+			
+			// aapt resource value: 0x7f03000a
+			public const int abc_alert_dialog_title_material = 2130903050;
+			
+			// aapt resource value: 0x7f03000b
+			public const int abc_dialog_title_material = 2130903051;
+			
+			// aapt resource value: 0x7f03000c
+			public const int abc_expanded_menu_layout = 2130903052;
+			
+			// aapt resource value: 0x7f03000d
+			public const int abc_list_menu_item_checkbox = 2130903053;
+			
+			// aapt resource value: 0x7f03000e
+			public const int abc_list_menu_item_icon = 2130903054;
+			
+			// aapt resource value: 0x7f03000f
+			public const int abc_list_menu_item_layout = 2130903055;
+			
+			// aapt resource value: 0x7f030010
+			public const int abc_list_menu_item_radio = 2130903056;
+			
+			// aapt resource value: 0x7f030011
+			public const int abc_popup_menu_header_item_layout = 2130903057;
+			
+			// aapt resource value: 0x7f030012
+			public const int abc_popup_menu_item_layout = 2130903058;
+			
+			// aapt resource value: 0x7f030013
+			public const int abc_screen_content_include = 2130903059;
+			
+			// aapt resource value: 0x7f030014
+			public const int abc_screen_simple = 2130903060;
+			
+			// aapt resource value: 0x7f030015
+			public const int abc_screen_simple_overlay_action_mode = 2130903061;
+			
+			// aapt resource value: 0x7f030016
+			public const int abc_screen_toolbar = 2130903062;
+			
+			// aapt resource value: 0x7f030017
+			public const int abc_search_dropdown_item_icons_2line = 2130903063;
+			
+			// aapt resource value: 0x7f030018
+			public const int abc_search_view = 2130903064;
+			
+			// aapt resource value: 0x7f030019
+			public const int abc_select_dialog_material = 2130903065;
+			
+			// aapt resource value: 0x7f03001a
+			public const int AboutDevice = 2130903066;
+			
+			// aapt resource value: 0x7f03001b
+			public const int assistant_layout = 2130903067;
+			
+			// aapt resource value: 0x7f03001c
+			public const int controller_layout = 2130903068;
+			
+			// aapt resource value: 0x7f03001d
+			public const int design_bottom_navigation_item = 2130903069;
+			
+			// aapt resource value: 0x7f03001e
+			public const int design_bottom_sheet_dialog = 2130903070;
+			
+			// aapt resource value: 0x7f03001f
+			public const int design_layout_snackbar = 2130903071;
+			
+			// aapt resource value: 0x7f030020
+			public const int design_layout_snackbar_include = 2130903072;
+			
+			// aapt resource value: 0x7f030021
+			public const int design_layout_tab_icon = 2130903073;
+			
+			// aapt resource value: 0x7f030022
+			public const int design_layout_tab_text = 2130903074;
+			
+			// aapt resource value: 0x7f030023
+			public const int design_menu_item_action_area = 2130903075;
+			
+			// aapt resource value: 0x7f030024
+			public const int design_navigation_item = 2130903076;
+			
+			// aapt resource value: 0x7f030025
+			public const int design_navigation_item_header = 2130903077;
+			
+			// aapt resource value: 0x7f030026
+			public const int design_navigation_item_separator = 2130903078;
+			
+			// aapt resource value: 0x7f030027
+			public const int design_navigation_item_subheader = 2130903079;
+			
+			// aapt resource value: 0x7f030028
+			public const int design_navigation_menu = 2130903080;
+			
+			// aapt resource value: 0x7f030029
+			public const int design_navigation_menu_item = 2130903081;
+			
+			// aapt resource value: 0x7f03002a
+			public const int design_text_input_password_icon = 2130903082;
+			
+			// aapt resource value: 0x7f03002b
+			public const int details_layout = 2130903083;
+			
+			// aapt resource value: 0x7f03002c
+			public const int EditDeviceSettings = 2130903084;
+			
+			// aapt resource value: 0x7f03002d
+			public const int Fingerprints = 2130903085;
+			
+			// aapt resource value: 0x7f03002e
+			public const int fingers_listview = 2130903086;
+			
+			// aapt resource value: 0x7f03002f
+			public const int hockeyapp_activity_expiry_info = 2130903087;
+			
+			// aapt resource value: 0x7f030030
+			public const int hockeyapp_activity_feedback = 2130903088;
+			
+			// aapt resource value: 0x7f030031
+			public const int hockeyapp_activity_login = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int hockeyapp_fragment_update = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int hockeyapp_view_feedback_message = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int install_config_layout = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int loadingPanel = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int locktype_layout = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int menu_layout = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int mr_chooser_dialog = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int mr_chooser_list_item = 2130903097;
+			
+			// aapt resource value: 0x7f03003a
+			public const int mr_controller_material_dialog_b = 2130903098;
+			
+			// aapt resource value: 0x7f03003b
+			public const int mr_controller_volume_item = 2130903099;
+			
+			// aapt resource value: 0x7f03003c
+			public const int mr_playback_control = 2130903100;
+			
+			// aapt resource value: 0x7f03003d
+			public const int mr_volume_control = 2130903101;
+			
+			// aapt resource value: 0x7f03003e
+			public const int network_layout = 2130903102;
+			
+			// aapt resource value: 0x7f03003f
+			public const int NetworkEthernetConfig = 2130903103;
+			
+			// aapt resource value: 0x7f030040
+			public const int NetworkHostPCConfig = 2130903104;
+			
+			// aapt resource value: 0x7f030041
+			public const int NetworkWifiConfig = 2130903105;
+			
+			// aapt resource value: 0x7f030042
+			public const int notification_action = 2130903106;
+			
+			// aapt resource value: 0x7f030043
+			public const int notification_action_tombstone = 2130903107;
+			
+			// aapt resource value: 0x7f030044
+			public const int notification_media_action = 2130903108;
+			
+			// aapt resource value: 0x7f030045
+			public const int notification_media_cancel_action = 2130903109;
+			
+			// aapt resource value: 0x7f030046
+			public const int notification_template_big_media = 2130903110;
+			
+			// aapt resource value: 0x7f030047
+			public const int notification_template_big_media_custom = 2130903111;
+			
+			// aapt resource value: 0x7f030048
+			public const int notification_template_big_media_narrow = 2130903112;
+			
+			// aapt resource value: 0x7f030049
+			public const int notification_template_big_media_narrow_custom = 2130903113;
+			
+			// aapt resource value: 0x7f03004a
+			public const int notification_template_custom_big = 2130903114;
+			
+			// aapt resource value: 0x7f03004b
+			public const int notification_template_icon_group = 2130903115;
+			
+			// aapt resource value: 0x7f03004c
+			public const int notification_template_lines_media = 2130903116;
+			
+			// aapt resource value: 0x7f03004d
+			public const int notification_template_media = 2130903117;
+			
+			// aapt resource value: 0x7f03004e
+			public const int notification_template_media_custom = 2130903118;
+			
+			// aapt resource value: 0x7f03004f
+			public const int notification_template_part_chronometer = 2130903119;
+			
+			// aapt resource value: 0x7f030050
+			public const int notification_template_part_time = 2130903120;
+			
+			// aapt resource value: 0x7f030051
+			public const int power_layout = 2130903121;
+			
+			// aapt resource value: 0x7f030052
+			public const int products_layout = 2130903122;
+			
+			// aapt resource value: 0x7f030053
+			public const int qrscan_layout = 2130903123;
+			
+			// aapt resource value: 0x7f030054
+			public const int select_dialog_item_material = 2130903124;
+			
+			// aapt resource value: 0x7f030055
+			public const int select_dialog_multichoice_material = 2130903125;
+			
+			// aapt resource value: 0x7f030056
+			public const int select_dialog_singlechoice_material = 2130903126;
+			
+			// aapt resource value: 0x7f030057
+			public const int Spinneritem = 2130903127;
+			
+			// aapt resource value: 0x7f030058
+			public const int SpinnerItemDropDownMedium = 2130903128;
+			
+			// aapt resource value: 0x7f030059
+			public const int SpinnerItemMedium = 2130903129;
+			
+			// aapt resource value: 0x7f03005a
+			public const int splash_screen_layout = 2130903130;
+			
+			// aapt resource value: 0x7f03005b
+			public const int support_simple_spinner_dropdown_item = 2130903131;
+			
+			// aapt resource value: 0x7f03005c
+			public const int tooltip = 2130903132;
+			
+			// aapt resource value: 0x7f03005d
+			public const int wifi_layout = 2130903133;
+			
+			// aapt resource value: 0x7f03005e
+			public const int WifiListItem = 2130903134;
+			
+			// aapt resource value: 0x7f03005f
+			public const int zxingscanneractivitylayout = 2130903135;
+			
+			// aapt resource value: 0x7f030060
+			public const int zxingscannerfragmentlayout = 2130903136;
+			
+			static Layout() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout() {
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,22 @@
+#pragma warning disable 1591
+
+namespace DalroZa.Mobile
+{
+	public partial class Resource
+	{
+		
+		public partial class Styleable
+		{
+			
+			static Styleable()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Styleable()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591
