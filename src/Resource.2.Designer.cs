@@ -1563,6 +1563,39 @@ namespace DalroZa.Mobile {
 			
 			private Color() {
 			}
+			
+			// aapt resource value: 0x7f090080
+			public const int btShape1 = 2131296384;
+			
+			// aapt resource value: 0x7f090081
+			public const int btShape2 = 2131296385;
+			
+			// aapt resource value: 0x7f090082
+			public const int clrButtonReboot = 2131296386;
+			
+			// aapt resource value: 0x7f090083
+			public const int clrDefault = 2131296387;
+			
+			// aapt resource value: 0x7f090084
+			public const int color_modal_separator = 2131296388;
+			
+			// aapt resource value: 0x7f090085
+			public const int color_section_gray_text = 2131296389;
+			
+			// aapt resource value: 0x7f090086
+			public const int contact_selected_holo_form = 2131296390;
+			
+			// aapt resource value: 0x7f090087
+			public const int pointMap = 2131296391;
+			
+			// aapt resource value: 0x7f090088
+			public const int selectableItemBackground = 2131296392;
+			
+			// aapt resource value: 0x7f090089
+			public const int textColorButton1 = 2131296393;
+			
+			// aapt resource value: 0x7f09008a
+			public const int textColorButton2 = 2131296394;
 		}
 	}
 }

@@ -1195,6 +1195,111 @@ namespace DalroZa.Mobile {
 			
 			private Drawable() {
 			}
+			
+			// aapt resource value: 0x7f02018a
+			public const int ac200_b = 2130837898;
+			
+			// aapt resource value: 0x7f02018b
+			public const int ac200_w = 2130837899;
+			
+			// aapt resource value: 0x7f02018c
+			public const int ac500_b = 2130837900;
+			
+			// aapt resource value: 0x7f02018d
+			public const int ac500_w = 2130837901;
+			
+			// aapt resource value: 0x7f02018e
+			public const int ac700_b = 2130837902;
+			
+			// aapt resource value: 0x7f02018f
+			public const int ac700_w = 2130837903;
+			
+			// aapt resource value: 0x7f020190
+			public const int add_button = 2130837904;
+			
+			// aapt resource value: 0x7f020191
+			public const int add_button_off = 2130837905;
+			
+			// aapt resource value: 0x7f020192
+			public const int add_card = 2130837906;
+			
+			// aapt resource value: 0x7f020193
+			public const int AddCard = 2130837907;
+			
+			// aapt resource value: 0x7f020194
+			public const int box222 = 2130837908;
+			
+			// aapt resource value: 0x7f020195
+			public const int box5206 = 2130837909;
+			
+			// aapt resource value: 0x7f020196
+			public const int box77 = 2130837910;
+			
+			// aapt resource value: 0x7f020197
+			public const int box_xenio_660 = 2130837911;
+			
+			// aapt resource value: 0x7f020198
+			public const int connect_exit_660 = 2130837912;
+			
+			// aapt resource value: 0x7f020199
+			public const int connect_exit_665 = 2130837913;
+			
+			// aapt resource value: 0x7f02019a
+			public const int connect_poe = 2130837914;
+			
+			// aapt resource value: 0x7f02019b
+			public const int connect_poe_660 = 2130837915;
+			
+			// aapt resource value: 0x7f02019c
+			public const int connectWiegand660 = 2130837916;
+			
+			// aapt resource value: 0x7f02019d
+			public const int connectWiegand665 = 2130837917;
+			
+			// aapt resource value: 0x7f02019e
+			public const int controller_map_points = 2130837918;
+			
+			// aapt resource value: 0x7f02019f
+			public const int controller_map_relays = 2130837919;
+			
+			// aapt resource value: 0x7f0201a0
+			public const int door_contact_660 = 2130837920;
+			
+			// aapt resource value: 0x7f0201a1
+			public const int door_contact_665 = 2130837921;
+			
+			// aapt resource value: 0x7f0201a2
+			public const int fail_safe665 = 2130837922;
+			
+			// aapt resource value: 0x7f0201a3
+			public const int fail_safe_660 = 2130837923;
+			
+			// aapt resource value: 0x7f0201a4
+			public const int fail_secure_660 = 2130837924;
+			
+			// aapt resource value: 0x7f0201a5
+			public const int fail_secure_665 = 2130837925;
+			
+			// aapt resource value: 0x7f0201a6
+			public const int gpiototerminal660 = 2130837926;
+			
+			// aapt resource value: 0x7f0201a7
+			public const int IO_controller_general = 2130837927;
+			
+			// aapt resource value: 0x7f0201a8
+			public const int IO_controller_general_flip = 2130837928;
+			
+			// aapt resource value: 0x7f0201a9
+			public const int power_requirement_660 = 2130837929;
+			
+			// aapt resource value: 0x7f0201aa
+			public const int power_requirements = 2130837930;
+			
+			// aapt resource value: 0x7f0201ab
+			public const int wiringdiagram_660_1 = 2130837931;
+			
+			// aapt resource value: 0x7f0201ac
+			public const int wiringdiagram_665_Contravecino = 2130837932;
 		}
 	}
 }

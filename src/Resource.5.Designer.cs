@@ -1054,6 +1054,129 @@ namespace DalroZa.Mobile {
 			
 			private Id() {
 			}
+			
+			// aapt resource value: 0x7f0b015b
+			public const int btButton1 = 2131427675;
+			
+			// aapt resource value: 0x7f0b015c
+			public const int btButton2 = 2131427676;
+			
+			// aapt resource value: 0x7f0b015d
+			public const int btButton3 = 2131427677;
+			
+			// aapt resource value: 0x7f0b015e
+			public const int btnSave = 2131427678;
+			
+			// aapt resource value: 0x7f0b015f
+			public const int buttonAssistant = 2131427679;
+			
+			// aapt resource value: 0x7f0b0160
+			public const int buttonConnect = 2131427680;
+			
+			// aapt resource value: 0x7f0b0161
+			public const int buttonScan = 2131427681;
+			
+			// aapt resource value: 0x7f0b0162
+			public const int cbMatchOptions = 2131427682;
+			
+			// aapt resource value: 0x7f0b0163
+			public const int cbRelaySatusSetting = 2131427683;
+			
+			// aapt resource value: 0x7f0b0164
+			public const int cellWifiListImageView = 2131427684;
+			
+			// aapt resource value: 0x7f0b0165
+			public const int cellWifiListTextView = 2131427685;
+			
+			// aapt resource value: 0x7f0b0166
+			public const int chipaxButton = 2131427686;
+			
+			// aapt resource value: 0x7f0b0167
+			public const int codisButton = 2131427687;
+			
+			// aapt resource value: 0x7f0b0168
+			public const int CustomMatchScore = 2131427688;
+			
+			// aapt resource value: 0x7f0b0169
+			public const int imageView = 2131427689;
+			
+			// aapt resource value: 0x7f0b016a
+			public const int labelModel = 2131427690;
+			
+			// aapt resource value: 0x7f0b016b
+			public const int listView = 2131427691;
+			
+			// aapt resource value: 0x7f0b016c
+			public const int lyDeviceInfo = 2131427692;
+			
+			// aapt resource value: 0x7f0b016d
+			public const int lyNetwork = 2131427693;
+			
+			// aapt resource value: 0x7f0b016e
+			public const int lySettings = 2131427694;
+			
+			// aapt resource value: 0x7f0b016f
+			public const int lyUsers = 2131427695;
+			
+			// aapt resource value: 0x7f0b0170
+			public const int pnl_loading = 2131427696;
+			
+			// aapt resource value: 0x7f0b0171
+			public const int pnlHostpc = 2131427697;
+			
+			// aapt resource value: 0x7f0b0172
+			public const int pnlLoadingWrapper = 2131427698;
+			
+			// aapt resource value: 0x7f0b0173
+			public const int swiperefresh = 2131427699;
+			
+			// aapt resource value: 0x7f0b0174
+			public const int tbDoorOpenTimeout = 2131427700;
+			
+			// aapt resource value: 0x7f0b0175
+			public const int tbIp = 2131427701;
+			
+			// aapt resource value: 0x7f0b0176
+			public const int tbLockReleaseTime = 2131427702;
+			
+			// aapt resource value: 0x7f0b0177
+			public const int toolSave = 2131427703;
+			
+			// aapt resource value: 0x7f0b0178
+			public const int txt_UName = 2131427704;
+			
+			// aapt resource value: 0x7f0b0179
+			public const int WelnetraImage = 2131427705;
+			
+			// aapt resource value: 0x7f0b017a
+			public const int wifi_btnUseDHCP = 2131427706;
+			
+			// aapt resource value: 0x7f0b017b
+			public const int wifi_btnUseWifi = 2131427707;
+			
+			// aapt resource value: 0x7f0b017c
+			public const int wifi_chbShowWifiKey = 2131427708;
+			
+			// aapt resource value: 0x7f0b017d
+			public const int wifi_ssid = 2131427709;
+			
+			// aapt resource value: 0x7f0b017e
+			public const int wifi_tbGateway = 2131427710;
+			
+			// aapt resource value: 0x7f0b017f
+			public const int wifi_tbIP = 2131427711;
+			
+			// aapt resource value: 0x7f0b0180
+			public const int wifi_tbMask = 2131427712;
+			
+			// aapt resource value: 0x7f0b0181
+			public const int wifi_tbWifiKey = 2131427713;
+			
+			// aapt resource value: 0x7f0b0182
+			public const int xenioButton = 2131427714;
+			
+			// aapt resource value: 0x7f0b0183
+			public const int xenioTKEButton = 2131427715;
 		}
 		
 		public partial class Integer {
@@ -1423,6 +1546,69 @@ namespace DalroZa.Mobile {
 			
 			private Layout() {
 			}
+			
+			// aapt resource value: 0x7f030061
+			public const int activity_IO_controller = 2130903137;
+			
+			// aapt resource value: 0x7f030062
+			public const int activity_lock_type = 2130903138;
+			
+			// aapt resource value: 0x7f030063
+			public const int activity_network_config_hostpc = 2130903139;
+			
+			// aapt resource value: 0x7f030064
+			public const int activity_power_requirements = 2130903140;
+			
+			// aapt resource value: 0x7f030065
+			public const int activity_products = 2130903141;
+			
+			// aapt resource value: 0x7f030066
+			public const int AssistantDetails = 2130903142;
+			
+			// aapt resource value: 0x7f030067
+			public const int cellwifilist = 2130903143;
+			
+			// aapt resource value: 0x7f030068
+			public const int device_settings_gen = 2130903144;
+			
+			// aapt resource value: 0x7f030069
+			public const int FingerPrintMap = 2130903145;
+			
+			// aapt resource value: 0x7f03006a
+			public const int InitialLayout = 2130903146;
+			
+			// aapt resource value: 0x7f03006b
+			public const int install_config = 2130903147;
+			
+			// aapt resource value: 0x7f03006c
+			public const int InstallAssistant = 2130903148;
+			
+			// aapt resource value: 0x7f03006d
+			public const int listview_fingerprints = 2130903149;
+			
+			// aapt resource value: 0x7f03006e
+			public const int network_ethernet_config = 2130903150;
+			
+			// aapt resource value: 0x7f03006f
+			public const int network_settings = 2130903151;
+			
+			// aapt resource value: 0x7f030070
+			public const int qr_scan = 2130903152;
+			
+			// aapt resource value: 0x7f030071
+			public const int spinner_style_settings = 2130903153;
+			
+			// aapt resource value: 0x7f030072
+			public const int spinner_style_settings_item = 2130903154;
+			
+			// aapt resource value: 0x7f030073
+			public const int welnetra_main_menu = 2130903155;
+			
+			// aapt resource value: 0x7f030074
+			public const int wifi_list = 2130903156;
+			
+			// aapt resource value: 0x7f030075
+			public const int WifiConfigSSID = 2130903157;
 		}
 	}
 }

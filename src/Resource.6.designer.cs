@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace DalroZa.Mobile {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
     public partial class Resource {
         
         public class String {
@@ -1521,6 +1520,75 @@ namespace DalroZa.Mobile {
             
             private String() {
             }
+            
+            // aapt resource value: 0x7f0701f7
+            public const int AddCardDialogError = 2131165687;
+            
+            // aapt resource value: 0x7f0701f8
+            public const int AddCardError = 2131165688;
+            
+            // aapt resource value: 0x7f0701f9
+            public const int AddFKdialogError = 2131165689;
+            
+            // aapt resource value: 0x7f0701fa
+            public const int AddFPError = 2131165690;
+            
+            // aapt resource value: 0x7f0701fb
+            public const int AddUserDialogCaptureCanceled = 2131165691;
+            
+            // aapt resource value: 0x7f0701fc
+            public const int app_name = 2131165692;
+            
+            // aapt resource value: 0x7f0701fd
+            public const int ButtonCancel = 2131165693;
+            
+            // aapt resource value: 0x7f0701fe
+            public const int ButtonOverwrite = 2131165694;
+            
+            // aapt resource value: 0x7f0701ff
+            public const int enterRequiredFields = 2131165695;
+            
+            // aapt resource value: 0x7f070200
+            public const int ErrorInvalidData = 2131165696;
+            
+            // aapt resource value: 0x7f070201
+            public const int ErrorInvalidNetworkConfig = 2131165697;
+            
+            // aapt resource value: 0x7f070202
+            public const int ErrorInvalidWifiNameOrKey = 2131165698;
+            
+            // aapt resource value: 0x7f070203
+            public const int information = 2131165699;
+            
+            // aapt resource value: 0x7f070204
+            public const int message_key_internal_error = 2131165700;
+            
+            // aapt resource value: 0x7f070205
+            public const int message_key_not_found = 2131165701;
+            
+            // aapt resource value: 0x7f070206
+            public const int message_key_prev_saved = 2131165702;
+            
+            // aapt resource value: 0x7f070207
+            public const int message_key_saved_empty = 2131165703;
+            
+            // aapt resource value: 0x7f070208
+            public const int message_key_saved_no_response = 2131165704;
+            
+            // aapt resource value: 0x7f070209
+            public const int message_key_saved_ok = 2131165705;
+            
+            // aapt resource value: 0x7f07020a
+            public const int message_ok = 2131165706;
+            
+            // aapt resource value: 0x7f07020b
+            public const int message_wrong_data = 2131165707;
+            
+            // aapt resource value: 0x7f07020c
+            public const int ok = 2131165708;
+            
+            // aapt resource value: 0x7f07020d
+            public const int seaccess_internal_error = 2131165709;
         }
     }
 }

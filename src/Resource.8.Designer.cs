@@ -6,7 +6,6 @@ namespace DalroZa.Mobile {
 	/// <summary>
 	///  Resource  Class,the Resources static constant fields are automatically assigned by the build tool when your app is built.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
 		public partial class Styleable {

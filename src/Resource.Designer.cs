@@ -333,6 +333,30 @@ namespace DalroZa.Mobile {
 			
 			private Array() {
 			}
+			
+			// aapt resource value: 0x7f0e000c
+			public const int contact_type_array = 2131623948;
+			
+			// aapt resource value: 0x7f0e000d
+			public const int device_settings_array = 2131623949;
+			
+			// aapt resource value: 0x7f0e000e
+			public const int device_wiegand_array = 2131623950;
+			
+			// aapt resource value: 0x7f0e000f
+			public const int exit_button_position_array = 2131623951;
+			
+			// aapt resource value: 0x7f0e0010
+			public const int matching_settings_options = 2131623952;
+			
+			// aapt resource value: 0x7f0e0011
+			public const int matching_settings_ordered_options = 2131623953;
+			
+			// aapt resource value: 0x7f0e0012
+			public const int relay_status_array = 2131623954;
+			
+			// aapt resource value: 0x7f0e0013
+			public const int wiegand_array = 2131623955;
 		}
 	}
 }

@@ -4,10 +4,8 @@ using Android.Support.V4.Content;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
-using DalroZa.Mobile.BusinessLayer.BusinessObject;
 using DalroZa.Mobile.BusinessLayer.Entities;
 using DalroZa.Mobile.DeviceCom;
-using DalroZa.Mobile.Helpers.Portable;
 using System;
 using System.Threading.Tasks;
 
@@ -54,7 +52,7 @@ namespace DalroZa.Mobile.Activities
             Loading(true);
             // Uses the shared manager, so a connection must already be open; GetAboutAsync gives
             // null only when the reply fails to parse.
-            var res = await XenioMainMenu.bLEDeviceManager.GetAboutAsync();
+            var res = await WelnetraMainMenu.bLEDeviceManager.GetAboutAsync();
             if (res == null)
             {
                 // On a null result the fields keep their layout defaults and only the panel is

@@ -7,10 +7,8 @@ using Android.Text;
 using Android.Views;
 using Android.Widget;
 using Newtonsoft.Json;
-using DalroZa.Mobile.BusinessLayer.BusinessObject;
 using DalroZa.Mobile.BusinessLayer.Entities;
 using DalroZa.Mobile.DeviceCom;
-using DalroZa.Mobile.Helpers.Portable;
 using System;
 using Android.Graphics;
 

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Hardware;
 
 using DalroZa.Mobile.BusinessLayer.Entities;
 
@@ -119,7 +118,7 @@ namespace DalroZa.Mobile.Activities
 		{
 			Loading (true);
 			int messageResource = 0;
-			var result = await XenioMainMenu.bLEDeviceManager.PairControllerAsync ();
+			var result = await WelnetraMainMenu.bLEDeviceManager.PairControllerAsync ();
 			switch (result) {
 			case RS485ControllerKeyResponse.Empty:
 				messageResource = Resource.String.message_key_saved_empty;
@@ -197,7 +196,7 @@ namespace DalroZa.Mobile.Activities
 			Loading (true);
 			await LoadACSettings();
 			//load device time
-			var deviceTime = await XenioMainMenu.bLEDeviceManager.GetDeviceTime();
+			var deviceTime = await WelnetraMainMenu.bLEDeviceManager.GetDeviceTime();
 			// Example: a device time of 5 March, 14:07 shows as "Mar 05 2024 14:07"-style text,
 			// month abbreviated, 24-hour clock.
 			var currentdate = deviceTime.ToString("MMM dd yyyy HH:mm");
@@ -205,7 +204,7 @@ namespace DalroZa.Mobile.Activities
 			lblCurrentDeviceTime.Visibility = Android.Views.ViewStates.Visible;
 
 			//load controller presence
-			var controllerPresent = await XenioMainMenu.bLEDeviceManager.IsControllerPresentXenio();
+			var controllerPresent = await WelnetraMainMenu.bLEDeviceManager.IsControllerPresentXenio();
 			// Relays 2 and 3 only exist with a controller attached, so pairing is offered only
 			// when none is found.
 			if (controllerPresent) {
@@ -235,8 +234,8 @@ namespace DalroZa.Mobile.Activities
 		/// </summary>
 		async Task LoadACSettings()
 		{
-			var response = await XenioMainMenu.bLEDeviceManager.GetDeviceStrSettingAsync ();
-            var response2 = await XenioMainMenu.bLEDeviceManager.GetDeviceMatchingScoreSettingAsync(); 
+			var response = await WelnetraMainMenu.bLEDeviceManager.GetDeviceStrSettingAsync ();
+            var response2 = await WelnetraMainMenu.bLEDeviceManager.GetDeviceMatchingScoreSettingAsync(); 
 			if (response == null || response2 == null) {
 
 				Toast.MakeText(this, "No response", ToastLength.Short).Show();
@@ -320,7 +319,7 @@ namespace DalroZa.Mobile.Activities
             response2.customValue = int.Parse(etCustomValue.Text);
 
            
-            var result =  await XenioMainMenu.bLEDeviceManager.SetDeviceMatchingScoreSettingAsync(response2);
+            var result =  await WelnetraMainMenu.bLEDeviceManager.SetDeviceMatchingScoreSettingAsync(response2);
             if(!result)
             {
                 Toast.MakeText(this, "It was an error saving data, please try again", ToastLength.Short).Show();
@@ -341,13 +340,13 @@ namespace DalroZa.Mobile.Activities
 			// Position order must match contact_type_array, exit_button_position_array and
 			// relay_status_array, and the mapping used when loading.
 			response.contactType = (cbContactType.SelectedItemPosition == 0 ? ContactType.None :
-			                        cbContactType.SelectedItemPosition == 1 ? ContactType.NormallyOpen : ContactType.NormallyClose);
+			                        cbContactType.SelectedItemPosition == 1 ? ContactType.NormallyOpen : ContactType.NormallyClosed);
 			response.exitBtnPos = (cbExitButtonPosition.SelectedItemPosition == 0 ? ExitButtonPos.None :
-			                       cbExitButtonPosition.SelectedItemPosition == 1 ? ExitButtonPos.Internal : ExitButtonPos.Both);
+			                       cbExitButtonPosition.SelectedItemPosition == 1 ? ExitButtonPos.Internal : ExitButtonPos.External);
 			response.relayStatus = (cbRelayStatus.SelectedItemPosition == 0 ? RelayState.Normal :
 			                        cbRelayStatus.SelectedItemPosition == 1 ? RelayState.PermanentlyOpen : RelayState.PermanentlyClosed);
 
-			var serverResponse = await XenioMainMenu.bLEDeviceManager.SetDeviceStrSettingAsync (response);
+			var serverResponse = await WelnetraMainMenu.bLEDeviceManager.SetDeviceStrSettingAsync (response);
 
 			if (serverResponse) {
                 

@@ -11,7 +11,6 @@ using Android.Widget;
 using Newtonsoft.Json;
 using DalroZa.Mobile.BusinessLayer;
 using DalroZa.Mobile.BusinessLayer.Entities;
-using DalroZa.Mobile.BusinessLayer.BLEConnection;
 using Java.Lang;
 using DalroZa.Mobile.Adapters;
 
@@ -80,7 +79,7 @@ namespace DalroZa.Mobile.Activities
 						  enrolling = true;
 						  // On success only the list is refreshed. The card_enrolled value given
 						  // to the adapter is not updated here.
-						  if (await XenioMainMenu.bLEDeviceManager.EnrrolCard (Convert.ToInt32 (userData.user_id))) {
+						  if (await WelnetraMainMenu.bLEDeviceManager.EnrrolCard (Convert.ToInt32 (userData.user_id))) {
 							  enrolling = false;
 							  Loading (false);
 							  adapter.NotifyDataSetChanged ();
@@ -120,7 +119,7 @@ namespace DalroZa.Mobile.Activities
 								// While this is true, OnPause warns that the capture was
 								// cancelled.
 								enrolling = true;
-								if (await XenioMainMenu.bLEDeviceManager.EnrrolFP(Convert.ToInt32(userData.user_id),fp_pos)) {
+								if (await WelnetraMainMenu.bLEDeviceManager.EnrrolFP(Convert.ToInt32(userData.user_id),fp_pos)) {
 									enrolling = false;
 									Loading(false);
 									// The local map is marked enrolled only after the device
@@ -147,7 +146,7 @@ namespace DalroZa.Mobile.Activities
 
 						Loading(true);
 						enrolling = true;
-						if (await XenioMainMenu.bLEDeviceManager.EnrrolFP(Convert.ToInt32(userData.user_id),fp_pos)) {
+						if (await WelnetraMainMenu.bLEDeviceManager.EnrrolFP(Convert.ToInt32(userData.user_id),fp_pos)) {
 							enrolling = false;
 							Loading(false);
 							userData.fingerprints_enrolled[fp_pos] = true;

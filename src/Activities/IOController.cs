@@ -9,19 +9,12 @@ using Android.Widget;
 using Android.Graphics;
 using Android.Text;
 using Android.Support.V4.Content;
-using Android.Media;
-using Android.Support.V4.App;
 
 using Newtonsoft.Json;
 using Android.Bluetooth;
 
 using DalroZa.Mobile.BusinessLayer;
 using DalroZa.Mobile.BusinessLayer.Entities;
-using DalroZa.Mobile.BusinessLayer.Models;
-using DalroZa.Mobile.BusinessLayer.Repositories;
-using DalroZa.Mobile.Fragments;
-using DalroZa.Mobile.Helpers;
-using Com.Sealabs.Xenio;
 
 namespace DalroZa.Mobile.Activities
 {

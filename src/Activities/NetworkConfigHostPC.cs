@@ -8,10 +8,7 @@ using Android.Support.V4.Content;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using Com.Sealabs.Xenio;
 using DalroZa.Mobile.BusinessLayer.Entities;
-using DalroZa.Mobile.Fragments;
-using DalroZa.Mobile.Helpers;
 using System.Threading.Tasks;
 
 namespace DalroZa.Mobile.Activities
@@ -56,7 +53,7 @@ namespace DalroZa.Mobile.Activities
 			Loading(true);
 
 			// hostPC can be null if there was no response; saving then assigns to its fields.
-			hostPC = await XenioMainMenu.bLEDeviceManager.GetHostPCAsync();
+			hostPC = await WelnetraMainMenu.bLEDeviceManager.GetHostPCAsync();
 
 			ShowData();
 
@@ -100,7 +97,7 @@ namespace DalroZa.Mobile.Activities
 
                 // The activity closes only on success; on failure the screen stays open with the
                 // edited values so the user can retry.
-                if (await XenioMainMenu.bLEDeviceManager.SaveHostPCAsync(hostPC))
+                if (await WelnetraMainMenu.bLEDeviceManager.SaveHostPCAsync(hostPC))
                 {
                     Toast.MakeText(this, "Data saved succesfully", ToastLength.Short).Show();
                     Finish();

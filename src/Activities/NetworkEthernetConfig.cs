@@ -34,7 +34,7 @@ namespace DalroZa.Mobile.Activities
 
 		private async Task LoadData()
 		{
-			netConfig = await XenioMainMenu.bLEDeviceManager.GetEthernetAsync ();
+			netConfig = await WelnetraMainMenu.bLEDeviceManager.GetEthernetAsync ();
 			ShowData ();
 			pnlLoading.Visibility = Android.Views.ViewStates.Gone;
 
@@ -59,7 +59,7 @@ namespace DalroZa.Mobile.Activities
 				current.Gateway = tbGateway.Text;
 
 
-				var response = await XenioMainMenu.bLEDeviceManager.SaveEthernetAsync(current);
+				var response = await WelnetraMainMenu.bLEDeviceManager.SaveEthernetAsync(current);
 				if (response) {
 					Finish ();
 					Toast.MakeText (this, "Data saved succesfully", ToastLength.Short).Show ();

@@ -272,19 +272,19 @@ namespace DalroZa.Mobile.Activities
         {
             if (about.deviceModel.ToLower().Contains("ac50"))
             {
-                InstallAssistant.welnetra_id = Resource.Id.install_assistant_welnetra_50;
+                InstallAssistant.xenio_id = Resource.Id.lyac50;
             }
             if (about.deviceModel.ToLower().Contains("ac200"))
             {
-                InstallAssistant.welnetra_id = Resource.Id.install_assistant_welnetra_200;
+                InstallAssistant.xenio_id = Resource.Id.lyac200;
             }
             if (about.deviceModel.ToLower().Contains("ac500"))
             {
-                InstallAssistant.welnetra_id = Resource.Id.install_assistant_welnetra_500;
+                InstallAssistant.xenio_id = Resource.Id.lyac500;
             }
             if (about.deviceModel.ToLower().Contains("ac700"))
             {
-                InstallAssistant.welnetra_id = Resource.Id.install_assistant_welnetra_700;
+                InstallAssistant.xenio_id = Resource.Id.lyac700;
             }
 
             Intent intent = new Intent(this, typeof(InstallAssistant));

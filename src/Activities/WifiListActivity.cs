@@ -49,7 +49,7 @@ namespace DalroZa.Mobile.Activities
         {
             // The reader can report the same network name more than once; Distinct keeps the first
             // of each so every row is a different SSID.
-            SSIDList = await XenioMainMenu.bLEDeviceManager.GetWifilistAsync();
+            SSIDList = await WelnetraMainMenu.bLEDeviceManager.GetWifilistAsync();
             SSIDList = SSIDList.Distinct().ToList();
             mSwipeRefreshLayout.Refreshing = false;
             listViewWifi.Adapter = eventsAdapter = new Adapters.WifiListAdapter(this, SSIDList);
@@ -66,7 +66,7 @@ namespace DalroZa.Mobile.Activities
 
             pnlLoading.Visibility = Android.Views.ViewStates.Visible;
 
-            SSIDList =   await XenioMainMenu.bLEDeviceManager.GetWifilistAsync();
+            SSIDList =   await WelnetraMainMenu.bLEDeviceManager.GetWifilistAsync();
             SSIDList = SSIDList.Distinct().ToList();
             pnlLoading.Visibility = ViewStates.Gone;
 

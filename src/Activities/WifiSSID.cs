@@ -92,7 +92,7 @@ namespace DalroZa.Mobile.Activities
 
             try
             {
-                netConfig = await XenioMainMenu.bLEDeviceManager.GetWifiAsync();
+                netConfig = await WelnetraMainMenu.bLEDeviceManager.GetWifiAsync();
                 ShowData();
             }
             catch (Exception ex)
@@ -160,7 +160,7 @@ namespace DalroZa.Mobile.Activities
                 netConfig.SSID = ssid;
                 netConfig.WifiKey = tbWifiKey.Text;
 
-                if (await XenioMainMenu.bLEDeviceManager.SaveWifiAsync(netConfig))
+                if (await WelnetraMainMenu.bLEDeviceManager.SaveWifiAsync(netConfig))
                 {
                     Toast.MakeText(this, "Data saved succesfully", ToastLength.Short).Show();
                     Finish();

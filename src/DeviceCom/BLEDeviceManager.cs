@@ -3,8 +3,6 @@ using Java.Util;
 using Newtonsoft.Json;
 using DalroZa.Mobile.BLE;
 using DalroZa.Mobile.BusinessLayer.Entities;
-using DalroZa.Mobile.Core;
-using DalroZa.Mobile.Helpers.Portable;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -38,6 +38,14 @@ namespace DalroZa.Mobile.BusinessLayer.Entities
         KeyNotFound = 4,
         KeyNoResponse = 5
     }
+    public enum NifaceEnum
+    {
+        Ethernet = 0
+    }
+    public enum WirelessAuthMethod
+    {
+        None = 0
+    }
     public enum DeviceSetting
     {
         Name,
