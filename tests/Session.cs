@@ -60,7 +60,9 @@ namespace DalroZa.Mobile.Tests
         // Waits until the screen shows text; returns the screen.
         public string See(string text, int ms = 10000)
         {
-            Phone.Run("wait " + ms + " " + text);
+            var until = DateTime.UtcNow.AddMilliseconds(ms);
+            while (!Screen.Contains(text) && DateTime.UtcNow < until)
+                Phone.Run("wait 50");
             var screen = Screen;
             Assert.Contains(text, screen);
             return screen;
