@@ -4,12 +4,6 @@ namespace Java.Lang
 {
     public class Object
     {
-        public object Value { get; }
-
-        public Object() { }
-
-        Object(object value) { Value = value; }
-
-        public static implicit operator Object(int value) => new Object(value);
+        public static implicit operator Object(int value) => new Object();
     }
 }

@@ -283,8 +283,6 @@ namespace Stubs
             return view;
         }
 
-        Activity Top => stack.LastOrDefault(a => !a.Finishing) ?? stack.LastOrDefault();
-
         // Views get the screen's size unless the code gave them LayoutParameters, then GlobalLayout.
         void Layout()
         {

@@ -36,10 +36,6 @@ namespace Android.Views
 
         public int Height { get; internal set; }
 
-        public float X { get; private set; }
-
-        public float Y { get; private set; }
-
         public Android.OS.IBinder WindowToken => null;
 
         public ViewTreeObserver ViewTreeObserver => (Context as Android.App.Activity)?.Observer;
@@ -53,9 +49,9 @@ namespace Android.Views
 
         internal void PerformClick() => click?.Invoke(this, EventArgs.Empty);
 
-        public void SetX(float x) { X = x; }
+        public void SetX(float x) { }
 
-        public void SetY(float y) { Y = y; }
+        public void SetY(float y) { }
 
         public void SetBackgroundResource(int resid) { }
 
