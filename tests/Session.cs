@@ -9,7 +9,7 @@ using Xunit;
 
 namespace DalroZa.Mobile.Tests
 {
-    // A phone running the app, with one simulated terminal in range made from tests/terminal.json.
+    // A phone running the app, with one simulated terminal in range made from stubs/Phone/terminal.json.
     public sealed class Session : IDisposable
     {
         readonly StringWriter output = new StringWriter();

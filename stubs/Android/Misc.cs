@@ -22,9 +22,7 @@ namespace Android.Graphics
 {
     public struct Color
     {
-        public Color(int argb) { ToArgb = argb; }
-
-        public int ToArgb { get; }
+        public Color(int argb) { }
     }
 }
 

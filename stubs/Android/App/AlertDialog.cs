@@ -23,7 +23,7 @@ namespace Android.App
         internal void Press(bool positive)
         {
             Stubs.Phone.Current.CloseDialog(this);
-            (positive ? Positive : Negative)?.Invoke(this, new DialogClickEventArgs(positive ? -1 : -2));
+            (positive ? Positive : Negative)?.Invoke(this, new DialogClickEventArgs());
             DismissEvent?.Invoke(this, EventArgs.Empty);
         }
 

@@ -26,8 +26,5 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which) { Which = which; }
-
-        public int Which { get; }
     }
 }

@@ -22,7 +22,6 @@ namespace Stubs
     {
         public const int ScreenWidth = 720, ScreenHeight = 1280;
 
-        readonly Assembly app;
         readonly TextWriter output;
         readonly BlockingCollection<Action> queue = new BlockingCollection<Action>();
         readonly CancellationTokenSource ended = new CancellationTokenSource();
@@ -34,7 +33,6 @@ namespace Stubs
 
         Phone(Assembly app, TextWriter output)
         {
-            this.app = app;
             this.output = output;
             Resources = new Resources(app);
             var manifest = XDocument.Load(Path.Combine(Path.GetDirectoryName(app.Location), "Properties", "AndroidManifest.xml")).Root;

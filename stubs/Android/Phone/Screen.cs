@@ -70,8 +70,10 @@ namespace Stubs
             return Dialog?.View?.FindViewById(id) ?? stack.LastOrDefault()?.ContentView?.FindViewById(id);
         }
 
-        string Refuse(View view, string name)
+        // Finds view V; says why it can't be acted on, or null.
+        string Refuse(string name, out View view)
         {
+            view = Find(name);
             if (view == null)
                 return "no view " + name;
             if (!Shown(view))
@@ -97,9 +99,7 @@ namespace Stubs
                 dialog.Press(name == dialog.PositiveText);
                 return null;
             }
-            var view = Find(name);
-            var refusal = Refuse(view, name);
-            if (refusal != null)
+            if (Refuse(name, out var view) is string refusal)
                 return refusal;
             if (!view.Clickable)
                 return "refused: " + name + " is not clickable";
@@ -111,9 +111,7 @@ namespace Stubs
 
         string Type(string name, string text)
         {
-            var view = Find(name);
-            var refusal = Refuse(view, name);
-            if (refusal != null)
+            if (Refuse(name, out var view) is string refusal)
                 return refusal;
             if (!(view is EditText edit))
                 return "refused: " + name + " is not an edit field";
@@ -123,9 +121,7 @@ namespace Stubs
 
         string Pick(string name, int position)
         {
-            var view = Find(name);
-            var refusal = Refuse(view, name);
-            if (refusal != null)
+            if (Refuse(name, out var view) is string refusal)
                 return refusal;
             switch (view)
             {
@@ -145,9 +141,7 @@ namespace Stubs
 
         string Refresh(string name)
         {
-            var view = Find(name);
-            var refusal = Refuse(view, name);
-            if (refusal != null)
+            if (Refuse(name, out var view) is string refusal)
                 return refusal;
             if (!(view is Android.Support.V4.Widget.SwipeRefreshLayout swipe))
                 return "refused: " + name + " is not a swipe-to-refresh";
