@@ -76,13 +76,16 @@ namespace DalroZa.Mobile.Tests
         [InlineData(1, 1, 2, 2, 4, null, 34, 1, 2, 2, "{\"customValue\":60,\"id\":5,\"level\":\"Highest\"}")]
         [InlineData(0, 2, 0, 0, 5, "400", 26, 2, 0, 0, "{\"customValue\":400,\"id\":6,\"level\":\"Custom\"}")]
         [InlineData(0, 0, 1, 1, 0, null, 26, 3, 1, 1, "{\"customValue\":60,\"id\":1,\"level\":\"Lowest\"}")]
+        [InlineData(0, 0, 1, 2, -1, null, 26, 3, 1, 2, "{\"customValue\":250,\"id\":1,\"level\":\"Lowest\"}")]
         public void SaveStoresScoreAndDoorSettings(int wiegand, int relay, int exit, int contact, int match, string custom,
             int wiegandFormat, int relayStatus, int exitBtnPos, int contactType, string score)
         {
-            using var s = Settings();
+            // match -1: the terminal reports no matching score (id 0), so its section stays hidden.
+            using var s = Settings(match < 0 ? state => state["matchingScore"]["id"] = 0 : null);
             s.Do("type tbLockReleaseTime 7", "type tbDoorOpenTimeout 45", "tap btnRelay1", "pick cbWiegand " + wiegand,
-                "pick cbRelaySatusSetting " + relay, "pick cbExitButtonPosition " + exit, "pick cbContactType " + contact,
-                "pick cbMatchOptions " + match);
+                "pick cbRelaySatusSetting " + relay, "pick cbExitButtonPosition " + exit, "pick cbContactType " + contact);
+            if (match >= 0)
+                s.Do("pick cbMatchOptions " + match);
             if (custom != null)
                 s.Do("type etCustomValue " + custom);
             s.Do("tap ibSave");

@@ -1,4 +1,4 @@
-// The stand-in phone: a headless Android device (see shared DESIGN.md, "The phone"). One UI
+// The stand-in phone: a headless Android device. One UI
 // thread with its own SynchronizationContext runs the activities, their views and dialogs;
 // commands typed on standard input act on the screen, which is printed as text.
 using System;

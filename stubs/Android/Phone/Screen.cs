@@ -1,4 +1,4 @@
-// The stand-in phone's commands and its screen as text (see shared DESIGN.md, "Commands", "Screen").
+// The stand-in phone's commands and its screen as text.
 using System;
 using System.Collections.Generic;
 using System.Linq;
