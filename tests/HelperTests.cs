@@ -22,7 +22,7 @@ namespace DalroZa.Mobile.Tests
             Assert.Equal("Whole Week", Helper.WeekDaysStr(new[] { true, true, true, true, true, true, true }));
             Assert.Equal("Weekend", Helper.WeekDaysStr(new[] { true, false, false, false, false, false, true }));
             Assert.Equal("Weekdays", Helper.WeekDaysStr(new[] { false, true, true, true, true, true, false }));
-            Assert.Equal(" Mon, Wed", Helper.WeekDaysStr(new[] { false, true, false, true, false, false, false }));
+            Assert.Equal("Mon, Wed", Helper.WeekDaysStr(new[] { false, true, false, true, false, false, false }));
             Assert.Equal("Sun, Fri, Sat", Helper.WeekDaysStr(new[] { true, false, false, false, false, true, true }));
             Assert.Equal(string.Empty, Helper.WeekDaysStr(new bool[7]));
         }

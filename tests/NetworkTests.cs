@@ -140,6 +140,19 @@ namespace DalroZa.Mobile.Tests
         }
 
         [Fact]
+        public void HostPcSaveAfterNoReplyStoresTheAddress()
+        {
+            using var s = Open("pnlHostpc", "etHostPort \"\"", st => st["hostPC"] = null);
+            s.Hear("toast: No response");
+            s.Do("type etHostIP 203.0.113.5", "type etHostPort 5000", "tap btnSave");
+            s.Hear("toast: Data saved succesfully");
+            s.See("== NetworkSettings");
+            s.Do("tap pnlHostpc");
+            s.See("etHostPort \"5000\"");
+            Assert.Contains("etHostIP \"203.0.113.5\"\n", s.Screen);
+        }
+
+        [Fact]
         public void HostPcEmptyFieldShowsRequiredFieldsAndSendsNothing()
         {
             using var s = Open("pnlHostpc", "etHostPort \"4370\"");

@@ -73,7 +73,8 @@ namespace DalroZa.Mobile.Tests
         public void PickingTheCardRowEnrollsACard()
         {
             using var s = Map("2");
-            s.Do("pick listView 0", "wait 1500");
+            s.Do("pick listView 0");
+            s.See("txt_UName \"Card\"\n#6         ImageView imageView add_card\n");
             Assert.Equal(100, (int)User(s, 1)["card_facility_code"]);
             Assert.Equal(20001, (int)User(s, 1)["card_number"]);
         }

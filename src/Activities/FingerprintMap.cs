@@ -77,11 +77,11 @@ namespace DalroZa.Mobile.Activities
 
 						  Loading (true);
 						  enrolling = true;
-						  // On success only the list is refreshed. The card_enrolled value given
-						  // to the adapter is not updated here.
+						  // On success the card row is marked enrolled and the list is refreshed.
 						  if (await WelnetraMainMenu.bLEDeviceManager.EnrrolCard (Convert.ToInt32 (userData.user_id))) {
 							  enrolling = false;
 							  Loading (false);
+							  adapter.CardEnrolled = true;
 							  adapter.NotifyDataSetChanged ();
 						  } else {
 							  enrolling = false;

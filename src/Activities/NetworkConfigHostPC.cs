@@ -52,7 +52,7 @@ namespace DalroZa.Mobile.Activities
 		{
 			Loading(true);
 
-			// hostPC can be null if there was no response; saving then assigns to its fields.
+			// hostPC can be null if there was no response; saving then starts a new one.
 			hostPC = await WelnetraMainMenu.bLEDeviceManager.GetHostPCAsync();
 
 			ShowData();
@@ -92,6 +92,7 @@ namespace DalroZa.Mobile.Activities
             {
                 Loading(true);
 
+                hostPC = hostPC ?? new HostPC();
                 hostPC.serverip = etHostIP.Text;
                 hostPC.serverport = etHostPort.Text;
 

@@ -18,7 +18,7 @@ namespace DalroZa.Mobile.Adapters
 		static LayoutInflater inflater;
 
 		bool[] EnrolledFingers;
-		bool CardEnrolled;
+		internal bool CardEnrolled;
 		int cardIndex;
 
 		public FingerprintsListviewAdapter(Activity context, string[] prgmNameList, bool[] EnrolledFingers, bool CardEnrolled)

@@ -20,8 +20,7 @@ namespace JalroRen.Mobile.BusinessLayer
         }
 
         /// <summary>
-        /// Index 0 is Sunday through 6 Saturday. A list without Sunday starts with a space, e.g. "
-        /// Mon, Wed", and all false gives an empty string.
+        /// Index 0 is Sunday through 6 Saturday, e.g. "Mon, Wed"; all false gives an empty string.
         /// </summary>
         public static string WeekDaysStr(bool[] days){
             if (days == null) return string.Empty;
@@ -38,7 +37,7 @@ namespace JalroRen.Mobile.BusinessLayer
             if (days[4]) str = str + (string.IsNullOrEmpty(str) ? "" : ",") + " Thu";
             if (days[5]) str = str + (string.IsNullOrEmpty(str) ? "" : ",") + " Fri";
             if (days[6]) str = str + (string.IsNullOrEmpty(str) ? "" : ",") + " Sat";
-            return str;
+            return str.TrimStart();
         }
 
         public static string FormatDateTime(DateTime dateTime)
