@@ -1,4 +1,6 @@
+using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading.Tasks;
 using DalroZa.Mobile.Activities;
 using DalroZa.Mobile.BusinessLayer.Entities;
@@ -102,6 +104,9 @@ namespace DalroZa.Mobile.Tests
             // About is a reply of several packets; an empty payload asks for the network status.
             Assert.Equal("00:00:5E:00:53:12", (await manager.GetAboutAsync()).WifiMac);
             Assert.Equal(9, await manager.GetNetworkStatus());
+            // The reply comes without the zeros that fill its last block.
+            var central = (BLE.Central)manager.GetType().GetField("bleHandler", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(manager);
+            Assert.Equal("9", await central.SendCommand((int)DeviceCom.BLEDeviceManager.BLECmds.GetNetworksStatus, ""));
             var host = new HostPC { serverip = "198.51.100.77", serverport = "4371" };
             Assert.True(await manager.SaveHostPCAsync(host));
             Assert.Equal("198.51.100.77", (string)s.Terminal.State["hostPC"]["serverip"]);
@@ -117,6 +122,10 @@ namespace DalroZa.Mobile.Tests
             s.Do("tap buttonConnect", "camera " + Picture("wrong.pbm"), "tap buttonScan");
             s.Hear("toast: Couldn't connect to Welnetra Device", 40000);
             s.See("== QrScan");
+            // No wait loop keeps spinning after its timeout.
+            var cpu = Process.GetCurrentProcess().TotalProcessorTime;
+            s.Do("wait 1000");
+            Assert.True((Process.GetCurrentProcess().TotalProcessorTime - cpu).TotalMilliseconds < 500);
         }
     }
 }

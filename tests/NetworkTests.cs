@@ -128,6 +128,18 @@ namespace DalroZa.Mobile.Tests
         }
 
         [Fact]
+        public void WifiSaveAfterNoReplyStoresTheChosenSsidAndKey()
+        {
+            using var s = Open("pnlwifi", "\"Guest\"", st => st["wifi"] = null);
+            s.Do("pick listViewWifi 1");
+            s.Hear("toast: No response");
+            s.Do("tap wifi_btnUseWifi", "type wifi_tbWifiKey clé-pass", "tap wifi_btnUseDHCP", "tap toolSave");
+            s.Hear("toast: Data saved succesfully");
+            Assert.Equal("Warehouse", Stored(s, "wifi", "SSID"));
+            Assert.Equal("clé-pass", Stored(s, "wifi", "WifiKey"));
+        }
+
+        [Fact]
         public void HostPcShowsTrimmedAddressAndSaveStoresIt()
         {
             using var s = Open("pnlHostpc", "etHostPort \"4370\"", st => st["hostPC"]["serverip"] = "\"192.0.2.10\"");

@@ -112,6 +112,21 @@ namespace DalroZa.Mobile.Tests
         }
 
         [Fact]
+        public void EmptyDoorTimeSendsNothingAndEmptyCustomScoreSavesAnotherOption()
+        {
+            using var s = Settings();
+            var before = s.Terminal.State.ToString();
+            s.Do("type tbLockReleaseTime", "tap ibSave");
+            s.Hear("toast: Please fill in all required fields");
+            s.Do("wait 500");
+            Assert.Equal(before, s.Terminal.State.ToString());
+            s.Do("type tbLockReleaseTime 6", "pick cbMatchOptions 5", "type etCustomValue", "pick cbMatchOptions 1", "tap ibSave");
+            s.Hear("toast: Data saved succesfully");
+            Assert.Equal(2, (int)s.Terminal.State["matchingScore"]["id"]);
+            Assert.Equal(6, (int)s.Terminal.State["acSettings"]["relayReleaseTime"]);
+        }
+
+        [Fact]
         public void PairingAControllerShowsRelaysTwoAndThree()
         {
             using var s = Settings();

@@ -13,18 +13,20 @@ namespace DalroZa.Mobile.Tests
             var screen = s.See("buttonAssistant", 5000);
             Assert.Contains("== InstallConfig", screen);
             Assert.Contains("buttonConnect", screen);
-            Assert.Contains("app closed", s.Do("back"));
+            // One InstallConfig: back closes the app.
+            Assert.Contains("app closed", s.Do("wait 500", "back"));
             Assert.True(s.Phone.Ended);
         }
 
         [Fact]
-        public void DenyAsksAgain()
+        public void DenyAsksNoMore()
         {
             using var s = new Session();
+            Assert.Contains("-- dialog \"Allow Installer to use: WRITE_EXTERNAL_STORAGE, CAMERA, ACCESS_COARSE_LOCATION?\"", s.See("[Deny]"));
             s.Do("tap Deny", "wait 2500");
             var screen = s.Screen;
             Assert.Contains("== InitialActivity", screen);
-            Assert.Contains("-- dialog \"Allow Installer to use: WRITE_EXTERNAL_STORAGE, CAMERA, ACCESS_COARSE_LOCATION?\"", screen);
+            Assert.DoesNotContain("-- dialog", screen);
         }
     }
 }

@@ -296,10 +296,18 @@ namespace DalroZa.Mobile.Activities
 			var response = new ACSettingsInput ();
             var response2 = new MatchingScore();
 
+            // Lock release time and door timeout must be numbers; otherwise nothing is sent.
+            if (!int.TryParse(tbLockReleaseTime.Text, out _) || !int.TryParse(tbDoorOpenTimeout.Text, out _))
+            {
+                Toast.MakeText(this, "Please fill in all required fields", ToastLength.Short).Show();
+                Loading(false);
+                return;
+            }
+
             // The 200 to 1000 range is enforced only when the custom entry is chosen; for other
-            // entries an out-of-range value is still sent. Text that is not a number makes
-            // int.Parse throw here.
-            if( etCustomValue.Text == null || etCustomValue.Text == string.Empty || int.Parse(etCustomValue.Text) <200 || int.Parse(etCustomValue.Text) > 1000)
+            // entries an out-of-range value is still sent, and text that is not a number is sent
+            // as 0.
+            if( !int.TryParse(etCustomValue.Text, out int customValue) || customValue <200 || customValue > 1000)
             {
                 if(cbMatchOptions.SelectedItemPosition == 5)
                 {
@@ -316,7 +324,7 @@ namespace DalroZa.Mobile.Activities
             // text is the displayed label at that position.
             response2.id = cbMatchOptions.SelectedItemPosition + 1 ;
             response2.level = (Resources.GetStringArray(Resource.Array.matching_settings_options)[cbMatchOptions.SelectedItemPosition]);
-            response2.customValue = int.Parse(etCustomValue.Text);
+            response2.customValue = customValue;
 
            
             var result =  await WelnetraMainMenu.bLEDeviceManager.SetDeviceMatchingScoreSettingAsync(response2);
@@ -329,8 +337,7 @@ namespace DalroZa.Mobile.Activities
 
 
 			response.wiegandFormat = cbWiegandSetting.SelectedItemPosition == 1 ? WiegandFormat.wiegand34bits : WiegandFormat.wiegand26bits;
-			// Convert.ToInt32 throws on non-numeric text, which would leave the loading panel
-			// shown.
+			// Both were checked to be numbers before anything was sent.
 			response.relayReleaseTime = Convert.ToInt32 (tbLockReleaseTime.Text);
 			response.doorOpenTimeout = Convert.ToInt32 (tbDoorOpenTimeout.Text);
 			response.relay1Active = btnRelay1.Checked;
@@ -351,6 +358,7 @@ namespace DalroZa.Mobile.Activities
 			if (serverResponse) {
                 
 				FragmentManager.PopBackStack ();
+				Finish ();
 				Toast.MakeText(this, "Data saved succesfully", ToastLength.Short).Show();
 			} else {
 				Toast.MakeText(this, "It was an error saving data, please try again", ToastLength.Short).Show();

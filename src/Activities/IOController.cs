@@ -138,7 +138,7 @@ namespace DalroZa.Mobile.Activities
 			this.lyDescription.Visibility = ViewStates.Gone;
 
             // GlobalLayout fires on every layout pass, so the painted flag is what keeps it to one
-            // placement.
+            // placement, made on the first pass that sees a nonzero image width.
             this.observer = rlIOController.ViewTreeObserver;
             this.observer.GlobalLayout += GlobalLayout;
 
@@ -248,7 +248,7 @@ namespace DalroZa.Mobile.Activities
 		/// </summary>
 		private void GlobalLayout(object sender, EventArgs e)
         {
-			if (!painted) {
+			if (!painted && this.ivController.Width > 0) {
 				int width = this.ivController.Width;
                 int height = this.ivController.Height;
 
@@ -276,8 +276,7 @@ namespace DalroZa.Mobile.Activities
 						break;
 				}
 
-				// AddView runs on every pass until painted is set. If the first pass sees width 0,
-				// a later pass calls AddView again with views that already have a parent.
+				// AddView runs once: passes that see width 0 place nothing.
 				this.rlIOController.AddView(this.btnPower);
 				this.rlIOController.AddView(this.btnDevice);
 
@@ -300,8 +299,7 @@ namespace DalroZa.Mobile.Activities
 				this.rlIOController.AddView(this.btnLockType);
 
 
-				// Until the image has a real width, the hotspots stay at zero size and painted
-				// stays false, so the next layout pass tries again.
+				// The image has a real width here, so the hotspots are placed for good.
 				if (width > 0) {
 					painted = true;
 					this.btnPower.Visibility = ViewStates.Visible;

@@ -24,6 +24,7 @@ namespace DalroZa.Mobile.Activities
             Android.Manifest.Permission.AccessCoarseLocation
         };
         Context context;
+        bool permissionsRequested;
         public bool hasPermissions(Context context, string[] permissions)
         {
             if (context != null && permissions != null)
@@ -41,10 +42,8 @@ namespace DalroZa.Mobile.Activities
 
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults)
         {
-            if (requestCode == 1)
-            {
-                OnResume();
-            }
+            // The system resumes the activity after the permission dialog, and OnResume goes on
+            // from there.
             
         }
 
@@ -55,7 +54,12 @@ namespace DalroZa.Mobile.Activities
             SetContentView(Resource.Layout.InitialLayout);
             if (!hasPermissions(this, PERMISSIONS))
             {
-                RequestPermissions(PERMISSIONS, 1);
+                // Asked once: after a denial the screen stays, and no prompt follows.
+                if (!permissionsRequested)
+                {
+                    permissionsRequested = true;
+                    RequestPermissions(PERMISSIONS, 1);
+                }
                 return;
             }
             else

@@ -152,6 +152,7 @@ namespace DalroZa.Mobile.Activities
             {
                 Loading(true);
 
+                netConfig = netConfig ?? new NetworkInterfaceWithAP();
                 netConfig.UseDHCP = btnUseDHCP.Checked;
                 netConfig.UseWifi = btnUseWifi.Checked;
                 netConfig.IP = tbIp.Text;

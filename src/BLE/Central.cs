@@ -38,14 +38,14 @@ namespace DalroZa.Mobile.BLE
 
         internal static List<byte[]> packetList;
 
-        static bool response;
+        static volatile bool response;
         static bool connected;
 
         private static byte[] keybytes;
 
         static List<DataReceived> dataReceivedList = new List<DataReceived>();
 
-        private bool write;
+        private volatile bool write;
 
         public Central(Context context,string name,string passwrd)
         {
@@ -89,23 +89,23 @@ namespace DalroZa.Mobile.BLE
         public async Task<string> SendCommand(int cmd, string data,int timeout = 4000)
         {
 
-            byte[] dataBytes = System.Text.Encoding.ASCII.GetBytes(data);
+            byte[] dataBytes = System.Text.Encoding.UTF8.GetBytes(data);
             byte[] packet = new byte[20];
 
             response = false;
 
-            int loop = data.Length / 16 - 1;
+            int loop = dataBytes.Length / 16 - 1;
 
-            if (data.Length % 16 > 0) loop += 1;
+            if (dataBytes.Length % 16 > 0) loop += 1;
 
             packet[0] = 0x24;
             packet[1] = (byte)(cmd >> 8);
             packet[2] = (byte)cmd;
             packet[3] = (byte)(loop);
 
-            int s = data.Length;
+            int s = dataBytes.Length;
 
-            if (data.Length > 16) s = 16;
+            if (dataBytes.Length > 16) s = 16;
 
             byte[] decypted = new byte[16];
 
@@ -118,15 +118,19 @@ namespace DalroZa.Mobile.BLE
             mNotifyCharacteristic.SetValue(packet);
             mGatt.WriteCharacteristic(mNotifyCharacteristic);
 
+            var waiting = new System.Threading.CancellationTokenSource();
             var task = Task.Run(async () =>
             {
-                while (!write) ;
+                while (!write && !waiting.IsCancellationRequested) ;
             });
 
             var result = await Task.WhenAny(task, Task.Delay(1000));
 
             if (result != task)
+            {
+                waiting.Cancel();
                 return null;
+            }
 
             int arrayindex = 0;
             for(int i=0; i<loop;i++)
@@ -136,8 +140,8 @@ namespace DalroZa.Mobile.BLE
 
                 arrayindex += 16;
 
-                if (data.Length - arrayindex < 16)
-                    s = data.Length - arrayindex;
+                if (dataBytes.Length - arrayindex < 16)
+                    s = dataBytes.Length - arrayindex;
                 else
                     s = 16;
 
@@ -154,26 +158,31 @@ namespace DalroZa.Mobile.BLE
 
                 task = Task.Run(async () =>
                 {
-                    while (!write) ;
+                    while (!write && !waiting.IsCancellationRequested) ;
                 });
 
                 result = await Task.WhenAny(task, Task.Delay(1000));
 
                 if (result != task)
+                {
+                    waiting.Cancel();
                     return null;
+                }
             }
 
             await Task.Delay(100);
 
             task = Task.Run(async () =>
             {
-                while (!response) ;
+                while (!response && !waiting.IsCancellationRequested) ;
             });
 
             var status = await Task.WhenAny(task, Task.Delay(timeout));
+            waiting.Cancel();
 
             if (status == task)
             {
+                lock (dataReceivedList)
                 foreach (var devReceived in dataReceivedList)
                 {
                     if(devReceived.cmd == cmd)
@@ -317,7 +326,8 @@ namespace DalroZa.Mobile.BLE
                 packetList.Clear();
 
 
-                dataReceivedList.Add(new DataReceived(cmd, Encoding.UTF8.GetString(totalbytes)));
+                lock (dataReceivedList)
+                    dataReceivedList.Add(new DataReceived(cmd, Encoding.UTF8.GetString(totalbytes).TrimEnd('\0')));
 
                 response = true;
                 
@@ -326,6 +336,7 @@ namespace DalroZa.Mobile.BLE
 
         public async Task Dispose()
         {
+            mGatt?.Close();
             mBluetoothAdapter.Disable();
             await Task.Delay(2000);
             mBluetoothAdapter.Enable();
@@ -344,15 +355,18 @@ namespace DalroZa.Mobile.BLE
             response = false;
 
 
+            var waiting = new System.Threading.CancellationTokenSource();
             var task = Task.Run(async () =>
             {
-                while (!response) ;
+                while (!response && !waiting.IsCancellationRequested) ;
             });
 
             var status = await Task.WhenAny(task, Task.Delay(30000));
+            waiting.Cancel();
 
             if (status == task)
             {
+                lock (dataReceivedList)
                 foreach (var devReceived in dataReceivedList)
                 {
                     if (devReceived.cmd == 1)

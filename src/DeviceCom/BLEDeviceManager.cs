@@ -373,19 +373,18 @@ namespace DalroZa.Mobile.DeviceCom
 
         public async Task<NetworkInterfaceWithAP> GetWifiAsync()
         {
-            // Never returns null: on a null reply or a parse error the caller gets a fresh empty
-            // object.
+            // On a null reply or a parse error the caller gets null, as for the other settings.
             NetworkInterfaceWithAP networkInterface = new NetworkInterfaceWithAP();
             try
             {
                 string resultDevice = await bleHandler.SendCommand((byte)BLECmds.GetWifiFull, "", 10000);
                 if (resultDevice == null)
-                    return networkInterface;
+                    return null;
                 networkInterface = JsonConvert.DeserializeObject<NetworkInterfaceWithAP>(resultDevice);
             }
             catch (Exception)
             {
-                return networkInterface;
+                return null;
             }
 
             return networkInterface;

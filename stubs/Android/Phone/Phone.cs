@@ -194,7 +194,9 @@ namespace Stubs
                 if (allow)
                     granted.UnionWith(permissions.Where(declared.Contains));
                 activity.OnRequestPermissionsResult(requestCode, permissions, permissions.Select(CheckPermission).ToArray());
+                activity.Resume();
             };
+            activity.Pause();
             builder.SetNegativeButton("Deny", answer(false)).SetPositiveButton("Allow", answer(true)).Show();
         }
 
