@@ -150,9 +150,9 @@ namespace DalroZa.Mobile.Activities
 			this.btInputs.SetBackgroundResource(Resource.Color.btShape2);
 			this.btDoorLock.SetBackgroundResource(Resource.Color.btShape2);
 
-            ((TextView)this.btDevice).SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton1)));
-			((TextView)this.btInputs).SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton2)));
-			((TextView)this.btDoorLock).SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton2)));
+            this.btDevice.SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton1)));
+			this.btInputs.SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton2)));
+			this.btDoorLock.SetTextColor(new Color(ContextCompat.GetColor(this, Resource.Color.textColorButton2)));
 
 			// The lyac200 model uses the general picture and every other model uses the flipped
 			// one, so the hotspot offsets in GlobalLayout are switched the same way.

@@ -224,13 +224,12 @@ namespace DalroZa.Mobile.Activities
             userInput.InputType = Android.Text.InputTypes.ClassNumber;
             alertDialog.SetTitle(title);
             alertDialog.SetView(userInput);
-            alertDialog.SetPositiveButton("Ok", async (see, ess) => {
+            alertDialog.SetPositiveButton("Ok", async (o, ev) => {
                 if (userInput.Text != string.Empty)
                 {
                     HideKeyboard(userInput);
                     Loading(true);
-                    var s=await bLEDeviceManager.GetUsersFormDeviceAsync(userInput.Text);
-                    DeviceUser user = s;
+                    DeviceUser user = await bLEDeviceManager.GetUsersFormDeviceAsync(userInput.Text);
                     Loading(false);
                     if (user!=null && user.user_id != null)
                     {
@@ -242,7 +241,7 @@ namespace DalroZa.Mobile.Activities
                         Toast.MakeText(this,"User not found",ToastLength.Short).Show();
                 } 
             });
-            alertDialog.SetNegativeButton("Cancel", (afk, kfa) => {
+            alertDialog.SetNegativeButton("Cancel", (o, ev) => {
                 HideKeyboard(userInput);
             });
             alertDialog.Show();
@@ -328,9 +327,6 @@ namespace DalroZa.Mobile.Activities
         private static byte[] AES_DecryptQR(byte[] bytesToBeDecrypted, byte[] passwordBytes)
         {
             byte[] decryptedBytes = null;
-
-            var hash = SHA512.Create();
-            byte[] tmp = hash.ComputeHash(passwordBytes);
 
             using (MemoryStream ms = new MemoryStream())
             {

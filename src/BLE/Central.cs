@@ -76,7 +76,7 @@ namespace DalroZa.Mobile.BLE
         {
             if (enable)
             {
-                var started = mBluetoothAdapter.StartLeScan(this);
+                mBluetoothAdapter.StartLeScan(this);
             }
             else
             {
@@ -107,11 +107,11 @@ namespace DalroZa.Mobile.BLE
 
             if (dataBytes.Length > 16) s = 16;
 
-            byte[] decypted = new byte[16];
+            byte[] decrypted = new byte[16];
 
-            System.Array.Copy(dataBytes, 0, decypted, 0, s);
+            System.Array.Copy(dataBytes, 0, decrypted, 0, s);
 
-            System.Array.Copy(AES_Encrypt(decypted, keybytes), 0, packet, 4, 16);
+            System.Array.Copy(AES_Encrypt(decrypted, keybytes), 0, packet, 4, 16);
 
             write = false;
 
@@ -145,11 +145,11 @@ namespace DalroZa.Mobile.BLE
                 else
                     s = 16;
 
-                System.Array.Copy(dataBytes, arrayindex, decypted, 0, s);
+                System.Array.Copy(dataBytes, arrayindex, decrypted, 0, s);
 
-                Java.Util.Arrays.Fill(decypted, s, 16,0);
+                Java.Util.Arrays.Fill(decrypted, s, 16,0);
 
-                System.Array.Copy(AES_Encrypt(decypted, keybytes), 0, packet, 4, 16);
+                System.Array.Copy(AES_Encrypt(decrypted, keybytes), 0, packet, 4, 16);
 
                 write = false;
 
@@ -209,8 +209,6 @@ namespace DalroZa.Mobile.BLE
         {
             byte[] encryptedBytes = null;
 
-            byte[] passwordHash = SHA512.Create().ComputeHash(passwordBytes);
-
             using (MemoryStream ms = new MemoryStream())
             {
                 using (AesCryptoServiceProvider AES = new AesCryptoServiceProvider())
@@ -237,8 +235,6 @@ namespace DalroZa.Mobile.BLE
         private static byte[] AES_Decrypt(byte[] bytesToBeDecrypted, byte[] passwordBytes)
         {
             byte[] decryptedBytes = null;
-
-            byte[] passwordHash = SHA512.Create().ComputeHash(passwordBytes);
 
             using (MemoryStream ms = new MemoryStream())
             {
@@ -492,13 +488,13 @@ namespace DalroZa.Mobile.BLE
             {
 
                 // Parse the length of the data block
-                int length = (int)(advData[offset++] & 0xFF);
+                int length = advData[offset++] & 0xFF;
 
                 // A zero length symbolizes the end of the data
                 if (length == 0) break;
 
                 // Get the role of the data block
-                int type = (int)(advData[offset++] & 0xFF);
+                int type = advData[offset++] & 0xFF;
 
                 // Name can either be Shortened (0x08) or Complete (0x09)
                 if (type == 0x08 || type == 0x09)
@@ -511,12 +507,10 @@ namespace DalroZa.Mobile.BLE
                     while (length > 0)
                     {
                         length--;
-                        bytes[bytes_pos++] = (byte)advData[offset++];
+                        bytes[bytes_pos++] = advData[offset++];
                     }
 
-                    String name = System.Text.Encoding.UTF8.GetString(bytes);
-
-                    return name;
+                    return System.Text.Encoding.UTF8.GetString(bytes);
                 }
                 else
                 {

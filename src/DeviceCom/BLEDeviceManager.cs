@@ -72,8 +72,7 @@ namespace DalroZa.Mobile.DeviceCom
         {
             // Blocks the calling thread on the async call; calling this from the UI thread while
             // the awaited work needs that thread can deadlock.
-            NetworkInterface res = GetEthernetAsync().Result;
-            return res;
+            return GetEthernetAsync().Result;
         }
 
         public async Task<NetworkInterface> GetEthernetAsync()
@@ -111,8 +110,7 @@ namespace DalroZa.Mobile.DeviceCom
 
         public bool SaveEthernet(NetworkInterface iface)
         {
-            bool result = SaveEthernetAsync(iface).Result;
-            return result;
+            return SaveEthernetAsync(iface).Result;
         }
 
         public async Task<bool> SaveEthernetAsync(NetworkInterface iface)
@@ -132,8 +130,7 @@ namespace DalroZa.Mobile.DeviceCom
 
         public bool SaveWifi(NetworkInterfaceWithAP iface)
         {
-            var res = SaveWifiAsync(iface).Result;
-            return res;
+            return SaveWifiAsync(iface).Result;
         }
 
         public async Task<bool> SaveWifiAsync(NetworkInterfaceWithAP networkInterface)
