@@ -80,21 +80,21 @@ namespace DalroZa.Mobile.Activities
 			ArrayAdapter wiegandAdapter = ArrayAdapter.CreateFromResource (this, Resource.Array.device_wiegand_array, Resource.Layout.spinner_style_settings);
             wiegandAdapter.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
 
-			ArrayAdapter adapter1 = ArrayAdapter.CreateFromResource (this, Resource.Array.wiegand_array, Resource.Layout.spinner_style_settings);
-			adapter1.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
-			cbWiegandSetting.Adapter = adapter1;
+			ArrayAdapter wiegandFormatAdapter = ArrayAdapter.CreateFromResource (this, Resource.Array.wiegand_array, Resource.Layout.spinner_style_settings);
+			wiegandFormatAdapter.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
+			cbWiegandSetting.Adapter = wiegandFormatAdapter;
 
-			ArrayAdapter adapter2 = ArrayAdapter.CreateFromResource (this, Resource.Array.exit_button_position_array, Resource.Layout.spinner_style_settings);
-			adapter2.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
-			cbExitButtonPosition.Adapter = adapter2;
+			ArrayAdapter exitButtonAdapter = ArrayAdapter.CreateFromResource (this, Resource.Array.exit_button_position_array, Resource.Layout.spinner_style_settings);
+			exitButtonAdapter.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
+			cbExitButtonPosition.Adapter = exitButtonAdapter;
 
-			ArrayAdapter adapter3 = ArrayAdapter.CreateFromResource (this, Resource.Array.contact_type_array, Resource.Layout.spinner_style_settings);
-			adapter3.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
-			cbContactType.Adapter = adapter3;
+			ArrayAdapter contactTypeAdapter = ArrayAdapter.CreateFromResource (this, Resource.Array.contact_type_array, Resource.Layout.spinner_style_settings);
+			contactTypeAdapter.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
+			cbContactType.Adapter = contactTypeAdapter;
 
-			ArrayAdapter adapter4 = ArrayAdapter.CreateFromResource (this, Resource.Array.relay_status_array, Resource.Layout.spinner_style_settings);
-            adapter4.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
-            cbRelayStatus.Adapter = adapter4;
+			ArrayAdapter relayStatusAdapter = ArrayAdapter.CreateFromResource (this, Resource.Array.relay_status_array, Resource.Layout.spinner_style_settings);
+            relayStatusAdapter.SetDropDownViewResource (Resource.Layout.spinner_style_settings_item);
+            cbRelayStatus.Adapter = relayStatusAdapter;
 
 			ArrayAdapter matching_adapter = ArrayAdapter.CreateFromResource(this, Resource.Array.matching_settings_options, Resource.Layout.spinner_style_settings);
 			matching_adapter.SetDropDownViewResource(Resource.Layout.spinner_style_settings_item);
@@ -234,9 +234,9 @@ namespace DalroZa.Mobile.Activities
 		/// </summary>
 		async Task LoadACSettings()
 		{
-			var response = await WelnetraMainMenu.bLEDeviceManager.GetDeviceStrSettingAsync ();
-            var response2 = await WelnetraMainMenu.bLEDeviceManager.GetDeviceMatchingScoreSettingAsync(); 
-			if (response == null || response2 == null) {
+			var acSettings = await WelnetraMainMenu.bLEDeviceManager.GetDeviceStrSettingAsync ();
+            var matchingScore = await WelnetraMainMenu.bLEDeviceManager.GetDeviceMatchingScoreSettingAsync(); 
+			if (acSettings == null || matchingScore == null) {
 
 				Toast.MakeText(this, "No response", ToastLength.Short).Show();
 				return;
@@ -245,36 +245,36 @@ namespace DalroZa.Mobile.Activities
 				{
 					// Spinner positions follow the resource arrays: 0 is 26 bits, 1 is 34 bits,
 					// and any other format also shows as position 0.
-					cbWiegandSetting.SetSelection(response.wiegandFormat.Equals (WiegandFormat.wiegand34bits) ? 1 : 0);
-					tbLockReleaseTime.Text = response.relayReleaseTime.ToString();
-					tbDoorOpenTimeout.Text = response.doorOpenTimeout.ToString();
+					cbWiegandSetting.SetSelection(acSettings.wiegandFormat.Equals (WiegandFormat.wiegand34bits) ? 1 : 0);
+					tbLockReleaseTime.Text = acSettings.relayReleaseTime.ToString();
+					tbDoorOpenTimeout.Text = acSettings.doorOpenTimeout.ToString();
 					cbWiegandSetting.Enabled = true;
 
 					// Three-way mapping to positions 0, 1, 2; any value other than the first two
 					// lands on the last entry.
-					cbRelayStatus.SetSelection(response.relayStatus.Equals (RelayState.Normal) ? 0 : response.relayStatus.Equals (RelayState.PermanentlyOpen) ? 1 : 2);
+					cbRelayStatus.SetSelection(acSettings.relayStatus.Equals (RelayState.Normal) ? 0 : acSettings.relayStatus.Equals (RelayState.PermanentlyOpen) ? 1 : 2);
 					cbRelayStatus.Enabled = true;
 
-					cbExitButtonPosition.SetSelection(response.exitBtnPos.Equals (ExitButtonPos.None) ? 0 : response.exitBtnPos.Equals(ExitButtonPos.Internal) ? 1 : 2);
-					cbContactType.SetSelection(response.contactType.Equals (ContactType.None) ? 0 : response.contactType.Equals (ContactType.NormallyOpen) ? 1 : 2);
+					cbExitButtonPosition.SetSelection(acSettings.exitBtnPos.Equals (ExitButtonPos.None) ? 0 : acSettings.exitBtnPos.Equals(ExitButtonPos.Internal) ? 1 : 2);
+					cbContactType.SetSelection(acSettings.contactType.Equals (ContactType.None) ? 0 : acSettings.contactType.Equals (ContactType.NormallyOpen) ? 1 : 2);
 
-					btnRelay1.Checked = response.relay1Active;
-					btnRelay2.Checked = response.relay2Active;
-					btnRelay3.Checked = response.relay3Active;
+					btnRelay1.Checked = acSettings.relay1Active;
+					btnRelay2.Checked = acSettings.relay2Active;
+					btnRelay3.Checked = acSettings.relay3Active;
 
                     // An id of 0 hides the matching-score section entirely; ids from 1 upward map
                     // to spinner position id - 1, so id 6 is position 5, the custom entry.
-                    if (response2.id == 0)
+                    if (matchingScore.id == 0)
                     {
                         CustomMatchScore.Visibility = ViewStates.Gone;
                         MatchScoreLayout.Visibility = ViewStates.Gone;
                     }
                     else
                     {
-                        etCustomValue.Text = response2.customValue + "";
+                        etCustomValue.Text = matchingScore.customValue + "";
                         MatchScoreLayout.Visibility = ViewStates.Visible;
-                        cbMatchOptions.SetSelection(response2.id - 1);
-                        if (response2.id == 6)
+                        cbMatchOptions.SetSelection(matchingScore.id - 1);
+                        if (matchingScore.id == 6)
                         {
                             CustomMatchScore.Visibility = ViewStates.Visible;
                         }
@@ -293,8 +293,8 @@ namespace DalroZa.Mobile.Activities
 		async void SaveDataAsync (object sender, EventArgs e)
 		{
 			Loading (true);
-			var response = new ACSettingsInput ();
-            var response2 = new MatchingScore();
+			var acSettings = new ACSettingsInput ();
+            var matchingScore = new MatchingScore();
 
             // Lock release time and door timeout must be numbers; otherwise nothing is sent.
             if (!int.TryParse(tbLockReleaseTime.Text, out _) || !int.TryParse(tbDoorOpenTimeout.Text, out _))
@@ -322,12 +322,12 @@ namespace DalroZa.Mobile.Activities
 
             // Inverse of the load mapping: position 0 saves id 1, position 5 saves id 6. The level
             // text is the displayed label at that position.
-            response2.id = cbMatchOptions.SelectedItemPosition + 1 ;
-            response2.level = (Resources.GetStringArray(Resource.Array.matching_settings_options)[cbMatchOptions.SelectedItemPosition]);
-            response2.customValue = customValue;
+            matchingScore.id = cbMatchOptions.SelectedItemPosition + 1 ;
+            matchingScore.level = (Resources.GetStringArray(Resource.Array.matching_settings_options)[cbMatchOptions.SelectedItemPosition]);
+            matchingScore.customValue = customValue;
 
            
-            var result =  await WelnetraMainMenu.bLEDeviceManager.SetDeviceMatchingScoreSettingAsync(response2);
+            var result =  await WelnetraMainMenu.bLEDeviceManager.SetDeviceMatchingScoreSettingAsync(matchingScore);
             if(!result)
             {
                 Toast.MakeText(this, "It was an error saving data, please try again", ToastLength.Short).Show();
@@ -336,24 +336,24 @@ namespace DalroZa.Mobile.Activities
             }
 
 
-			response.wiegandFormat = cbWiegandSetting.SelectedItemPosition == 1 ? WiegandFormat.wiegand34bits : WiegandFormat.wiegand26bits;
+			acSettings.wiegandFormat = cbWiegandSetting.SelectedItemPosition == 1 ? WiegandFormat.wiegand34bits : WiegandFormat.wiegand26bits;
 			// Both were checked to be numbers before anything was sent.
-			response.relayReleaseTime = Convert.ToInt32 (tbLockReleaseTime.Text);
-			response.doorOpenTimeout = Convert.ToInt32 (tbDoorOpenTimeout.Text);
-			response.relay1Active = btnRelay1.Checked;
-			response.relay2Active = btnRelay2.Checked;
-			response.relay3Active = btnRelay3.Checked;
+			acSettings.relayReleaseTime = Convert.ToInt32 (tbLockReleaseTime.Text);
+			acSettings.doorOpenTimeout = Convert.ToInt32 (tbDoorOpenTimeout.Text);
+			acSettings.relay1Active = btnRelay1.Checked;
+			acSettings.relay2Active = btnRelay2.Checked;
+			acSettings.relay3Active = btnRelay3.Checked;
 
 			// Position order must match contact_type_array, exit_button_position_array and
 			// relay_status_array, and the mapping used when loading.
-			response.contactType = (cbContactType.SelectedItemPosition == 0 ? ContactType.None :
+			acSettings.contactType = (cbContactType.SelectedItemPosition == 0 ? ContactType.None :
 			                        cbContactType.SelectedItemPosition == 1 ? ContactType.NormallyOpen : ContactType.NormallyClosed);
-			response.exitBtnPos = (cbExitButtonPosition.SelectedItemPosition == 0 ? ExitButtonPos.None :
+			acSettings.exitBtnPos = (cbExitButtonPosition.SelectedItemPosition == 0 ? ExitButtonPos.None :
 			                       cbExitButtonPosition.SelectedItemPosition == 1 ? ExitButtonPos.Internal : ExitButtonPos.External);
-			response.relayStatus = (cbRelayStatus.SelectedItemPosition == 0 ? RelayState.Normal :
+			acSettings.relayStatus = (cbRelayStatus.SelectedItemPosition == 0 ? RelayState.Normal :
 			                        cbRelayStatus.SelectedItemPosition == 1 ? RelayState.PermanentlyOpen : RelayState.PermanentlyClosed);
 
-			var serverResponse = await WelnetraMainMenu.bLEDeviceManager.SetDeviceStrSettingAsync (response);
+			var serverResponse = await WelnetraMainMenu.bLEDeviceManager.SetDeviceStrSettingAsync (acSettings);
 
 			if (serverResponse) {
                 

@@ -78,7 +78,7 @@ namespace DalroZa.Mobile.Activities
 			pnlExitButton.Click += OpenDetails;
 			pnlWiegand.Click += OpenDetails;
 			pnlPower.Click += OpenPower;
-			pnlController.Click += OpenIOCOntroller;
+			pnlController.Click += OpenIOController;
 		}
 
 		private void OpenPower(object sender, EventArgs e)
@@ -86,24 +86,24 @@ namespace DalroZa.Mobile.Activities
 			LinearLayout bttn = (LinearLayout)sender;
 			// Stored before the activity starts so the target can read which panel was chosen.
 			action_id = bttn.Id;
-			Intent mainMenu = new Intent(this, typeof(PowerRequirements));
-			this.StartActivity(mainMenu);
+			Intent intent = new Intent(this, typeof(PowerRequirements));
+			this.StartActivity(intent);
 		}
 
-		private void OpenIOCOntroller(object sender, EventArgs e)
+		private void OpenIOController(object sender, EventArgs e)
 		{
 			LinearLayout bttn = (LinearLayout)sender;
 			action_id = bttn.Id;
-			Intent mainMenu = new Intent(this, typeof(IOController));
-			this.StartActivity(mainMenu);
+			Intent intent = new Intent(this, typeof(IOController));
+			this.StartActivity(intent);
 		}
 
 		private void OpenLockType(object sender, EventArgs e)
 		{
 			LinearLayout bttn = (LinearLayout)sender;
 			action_id = bttn.Id;
-			Intent mainMenu = new Intent(this, typeof(LockType));
-			this.StartActivity(mainMenu);
+			Intent intent = new Intent(this, typeof(LockType));
+			this.StartActivity(intent);
 		}
 
 		private void OpenDetails(object sender, EventArgs e)
@@ -111,8 +111,8 @@ namespace DalroZa.Mobile.Activities
 			LinearLayout bttn = (LinearLayout)sender;
 			action_id = bttn.Id;
 			// Several panels share this one screen, and action_id tells it which content to show.
-			Intent mainMenu = new Intent(this, typeof(AssistantDetails));
-			this.StartActivity(mainMenu);
+			Intent intent = new Intent(this, typeof(AssistantDetails));
+			this.StartActivity(intent);
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace DalroZa.Mobile.Activities
         RelativeLayout pnlLoading;
         List<string> SSIDList;
         Android.Support.V4.Widget.SwipeRefreshLayout mSwipeRefreshLayout;
-        Adapters.WifiListAdapter eventsAdapter;
+        Adapters.WifiListAdapter wifiAdapter;
         
         protected override void OnCreate (Bundle bundle)
 		{
@@ -52,8 +52,8 @@ namespace DalroZa.Mobile.Activities
             SSIDList = await WelnetraMainMenu.bLEDeviceManager.GetWifilistAsync();
             SSIDList = SSIDList.Distinct().ToList();
             mSwipeRefreshLayout.Refreshing = false;
-            listViewWifi.Adapter = eventsAdapter = new Adapters.WifiListAdapter(this, SSIDList);
-            eventsAdapter.NotifyDataSetChanged();
+            listViewWifi.Adapter = wifiAdapter = new Adapters.WifiListAdapter(this, SSIDList);
+            wifiAdapter.NotifyDataSetChanged();
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace DalroZa.Mobile.Activities
             SSIDList = SSIDList.Distinct().ToList();
             pnlLoading.Visibility = ViewStates.Gone;
 
-            listViewWifi.Adapter = eventsAdapter = new Adapters.WifiListAdapter(this, SSIDList);
+            listViewWifi.Adapter = wifiAdapter = new Adapters.WifiListAdapter(this, SSIDList);
 
         }
 	}

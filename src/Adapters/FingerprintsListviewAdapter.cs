@@ -13,7 +13,7 @@ namespace DalroZa.Mobile.Adapters
 	/// </summary>
 	internal class FingerprintsListviewAdapter : BaseAdapter
 	{
-		string[] result;
+		string[] names;
 		Context context;
 		static LayoutInflater inflater;
 
@@ -21,9 +21,9 @@ namespace DalroZa.Mobile.Adapters
 		internal bool CardEnrolled;
 		int cardIndex;
 
-		public FingerprintsListviewAdapter(Activity context, string[] prgmNameList, bool[] EnrolledFingers, bool CardEnrolled)
+		public FingerprintsListviewAdapter(Activity context, string[] names, bool[] EnrolledFingers, bool CardEnrolled)
 		{
-			this.result = prgmNameList;
+			this.names = names;
 			// cardIndex 1 shifts finger rows down by one, so position 0 gives -1 below and is
 			// drawn as the card row.
 			cardIndex = 1;
@@ -33,12 +33,12 @@ namespace DalroZa.Mobile.Adapters
 			inflater = (LayoutInflater)context.GetSystemService(Context.LayoutInflaterService);
 		}
 
-		public FingerprintsListviewAdapter(Activity context, string[] prgmNameList, bool[] EnrolledFingers)
+		public FingerprintsListviewAdapter(Activity context, string[] names, bool[] EnrolledFingers)
 		{
 			// With cardIndex 0 no row is the card, and EnrolledFingers must be as long as the name
 			// list.
 			cardIndex = 0;
-			this.result = prgmNameList;
+			this.names = names;
 			this.context = context;
 			this.EnrolledFingers = EnrolledFingers;
 			inflater = (LayoutInflater)context.GetSystemService(Context.LayoutInflaterService);
@@ -46,7 +46,7 @@ namespace DalroZa.Mobile.Adapters
 
 		public override int Count
 		{
-			get { return result.Length; }
+			get { return names.Length; }
 		}
 
 		public override Object GetItem(int position)
@@ -70,7 +70,7 @@ namespace DalroZa.Mobile.Adapters
 			rowView.SetBackgroundResource(position % 2 == 0 ? Resource.Color.selectableItemBackground : Resource.Color.contact_selected_holo_form);
 			holder.UName = (TextView)rowView.FindViewById(Resource.Id.txt_UName);
 			holder.image = (ImageView)rowView.FindViewById(Resource.Id.imageView);
-			holder.UName.Text = result[position];
+			holder.UName.Text = names[position];
 
 			// True only for position 0 when cardIndex is 1.
 			if (position - cardIndex == -1)
